@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public partial class CardsPlacement : MonoBehaviour
+{
+    /// <summary>
+    /// Static, so the value is shared by all instances and survives scene loads.
+    /// </summary>
+    public static int c = 1;
+}
