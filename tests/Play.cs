@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using UnityEngine;
 using Xunit;
 
 // The game's state is static, so tests that drive it run one at a time.
@@ -31,6 +32,15 @@ public abstract class Play : IDisposable
     /// <summary>Starts the example and opens the gameplay scene's menu.</summary>
     protected void Menu() => Start("click startbutton", "frames 2");
 
+    /// <summary>From the menu, through the search and a toss that the player wins, to the match.</summary>
+    protected void Match()
+    {
+        Menu();
+        Type("click search", "frames 161");
+        Gameplay.tosswin = 1;
+        Type("click imagetossone", "click play", "frames 1");
+    }
+
     protected string Type(params string[] commands)
     {
         output.GetStringBuilder().Clear();
@@ -42,6 +52,9 @@ public abstract class Play : IDisposable
     protected string Show(string name) => Type("show " + name).Trim();
 
     protected bool Shown(string name) => Show(name).Split(' ')[1] == "shown";
+
+    /// <summary>Whether the object itself is on, whatever its parents are.</summary>
+    protected bool On(string name) => host.Find(name).activeSelf;
 
     public void Dispose()
     {
