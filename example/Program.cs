@@ -33,6 +33,7 @@ public class Host
     // Where each object sits, as "parent: children" (root is the scene itself), and which start hidden.
     const string Layout =
         "root: canvas canvas2 canvas4 clicksound clickmusic backgroundmusicone winsound losesound" +
+        "|canvas: timebar panel canvassettings howtoplaycanvas quitpanel energybuypanel unlockpremiumcanvas" +
         "|canvas2: sprite searchimage toss|toss: imagetossone imagetosstwo owntoss opptoss play" +
         "|canvassettings: cardsixteen cardthirty cardfiftytwo cardsixteen_ cardthirty_ cardfiftytwo_ backsettings" +
         "|howtoplaycanvas: howtoplayback|quitpanel: backquit|energybuypanel: energypanelback timecountertwo" +

@@ -122,9 +122,7 @@ public class MenuTests : Play
             Assert.False(Shown(panel) || Shown(behind), panel);
         }
 
-        Type("click search", "frames 161");
-        Gameplay.tosswin = 1;
-        Type("click imagetossone", "click play", "frames 1");
+        EnterMatch(1);
         foreach (var (open, back, panel) in new[] {
             ("pausebutton", "pauseback", "pausepanel"),
             ("howtoplaytwotwo", "howtoplaybacktwo", "howtoplaycanvastwo") })

@@ -32,12 +32,19 @@ public abstract class Play : IDisposable
     /// <summary>Starts the example and opens the gameplay scene's menu.</summary>
     protected void Menu() => Start("click startbutton", "frames 2");
 
-    /// <summary>From the menu, through the search and a toss that the player wins, to the match.</summary>
-    protected void Match()
+    /// <summary>
+    /// From the menu, through the search and the toss, to the match; the toss and, when given, the
+    /// dealt cards are the test's own.
+    /// </summary>
+    protected void EnterMatch(int tosswin, int[] own = null, int[] opp = null)
     {
-        Menu();
         Type("click search", "frames 161");
-        Gameplay.tosswin = 1;
+        Gameplay.tosswin = tosswin;
+        if (own != null)
+        {
+            Cards.owncards = own.ToList();
+            Cards.oppcards = opp.ToList();
+        }
         Type("click imagetossone", "click play", "frames 1");
     }
 
