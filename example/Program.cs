@@ -66,7 +66,7 @@ public class Host
         }
         for (int n = 1; n <= 52; n++)
         {
-            string word = n < 20 ? Ones[n - 1] : new[] { "twenty", "thirty", "fourty", "fifty" }[n / 10 - 2] + (n % 10 == 0 ? "" : Ones[n % 10 - 1]);
+            string word = Word(n);
             hidden.Add(word);
             hidden.Add("stats" + word);
             parents["stats" + word] = null;
@@ -75,6 +75,10 @@ public class Host
         SceneManager.LoadScene(0);
         Engine.Frame();
     }
+
+    /// <summary>The number word of card n, as the scripts' field names spell it ("fourtyone").</summary>
+    public static string Word(int n) =>
+        n < 20 ? Ones[n - 1] : new[] { "twenty", "thirty", "fourty", "fifty" }[n / 10 - 2] + (n % 10 == 0 ? "" : Ones[n % 10 - 1]);
 
     public GameObject Find(string name) => named.TryGetValue(name, out var found) ? found : null;
 
@@ -111,9 +115,10 @@ public class Host
         {
             // Energy's reset button is the search button, so that a search spends one energy.
             string name = type == typeof(Energy) && field.Name == "reset" ? "search" : field.Name;
+            // A stat button sits in its card's stats panel: one_rank and superraid_one in statsone.
             bool statButton = field.FieldType == typeof(Button) && name.Contains('_') && (type == typeof(CardsPlacement) || Screens.Contains(type));
-            string word = name.EndsWith("_rank") ? name.Substring(0, name.Length - 5) : name.Substring(name.IndexOf('_') + 1);
-            var obj = Get(name, statButton ? "stats" + word : fieldsParent);
+            string panel = name.EndsWith("_rank") ? name.Substring(0, name.Length - 5) : name.Substring(name.IndexOf('_') + 1);
+            var obj = Get(name, statButton ? "stats" + panel : fieldsParent);
             if (field.FieldType == typeof(GameObject))
             {
                 field.SetValue(component, obj);

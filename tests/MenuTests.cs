@@ -192,7 +192,7 @@ public class MenuTests : Play
             Assert.True(Shown("panel"));
             var shown = Type("show").Split('\n').Where(l => l.StartsWith("stats")).Select(l => l.Split(' ')[0]).ToList();
             Assert.Equal(Cards.owncards.Count, shown.Count);
-            Assert.All(Cards.owncards, card => Assert.True(Shown("stats" + NameOf(card))));
+            Assert.All(Cards.owncards, card => Assert.True(Shown("stats" + Host.Word(card))));
             Type("click backyourcard");
             Assert.False(Shown("panel"));
             Assert.DoesNotContain("\nstats", "\n" + Type("show"));
@@ -208,11 +208,5 @@ public class MenuTests : Play
         host.Find("character2").SetActive(false);
         Type("frames 1");
         Assert.Contains("text \"40\"", Show("ScoreText"));
-    }
-
-    static string NameOf(int card)
-    {
-        string[] ones = "one two three four five six seven eight nine ten eleven twelve thirteen fourteen fifteen sixteen seventeen eighteen nineteen".Split(' ');
-        return card < 20 ? ones[card - 1] : new[] { "twenty", "thirty", "fourty", "fifty" }[card / 10 - 2] + (card % 10 == 0 ? "" : ones[card % 10 - 1]);
     }
 }
