@@ -131,6 +131,8 @@ public class Host
                     obj.AddComponent(field.FieldType);
                 }
                 field.SetValue(component, obj.GetComponent(field.FieldType));
+                // A stat button starts locked; the screens open the top card's nine on the player's turn.
+                if (statButton) ((Button)obj.GetComponent(field.FieldType)).interactable = false;
             }
         }
     }

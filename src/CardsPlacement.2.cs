@@ -74,6 +74,7 @@ public partial class CardsPlacement : MonoBehaviour {
             // The round's winner leads the next round.
             if (w == 1)
             {
+                blinkown.gameObject.transform.position = new Vector2(-250, blinkown.gameObject.transform.position.y);
                 deck = 1;
                 turn = 1;
             }

@@ -32,6 +32,7 @@ public class MatchTests : Play
         Assert.Contains("colour white", Show("totalpoint_two"));
         Assert.True(Shown("five"));
         Assert.Contains("shown colour white interactable", Show("raidper_five"));
+        Assert.Contains("position (-250,", Show("blinkown"));
     }
 
     [Fact]
@@ -64,6 +65,8 @@ public class MatchTests : Play
         Menu();
         // Card 3 beats card 52 in every stat, so the opponent wins whichever it picks.
         EnterMatch(2, new[] { 52, 5 }, new[] { 3, 6 });
+        // The opponent has picked: no shown stat button is open while it leads.
+        Assert.DoesNotContain(Type("show").Split('\n'), line => line.Contains('_') && line.Contains(" shown ") && line.Contains(" interactable"));
         Type("frames 1");
         int option = CardsPlacement.option;
         Assert.InRange(option, 1, 9);
