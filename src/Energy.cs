@@ -167,11 +167,11 @@ public class Energy : MonoBehaviour
             int seconds1 = TimeInSeconds();
             // Start reads this to credit a refill that was partly done.
             PlayerPrefs.SetInt("timeremaining", seconds1);
-            // Example: 745 s shows as "12:25". Seconds are not zero-padded, so 605 s shows "10:5".
+            // Example: 745 s shows as "12:25". Seconds are zero-padded, so 605 s shows "10:05".
             int minutes = (seconds1 - (seconds1 % 60)) / 60;
             int seconds = seconds1 % 60;
-            timecounter.text = minutes.ToString() + ":" + seconds.ToString();
-            timecountertwo.text = minutes.ToString() + ":" + seconds.ToString();
+            timecounter.text = minutes.ToString() + ":" + seconds.ToString("00");
+            timecountertwo.text = minutes.ToString() + ":" + seconds.ToString("00");
             // Only reached below five, so the increment cannot go past the cap.
             if (seconds1 <= 0) // every 20 minutes adds 1 energy and resets the timer
             {

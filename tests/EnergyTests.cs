@@ -14,8 +14,8 @@ public class EnergyTests : Play
         Assert.False(On("fiveenergy"));
         Assert.True(On("fourenergy"));
         Assert.True(On("timebar"));
-        Assert.Contains("text \"20:0\"", Show("timecounter"));
-        Assert.Contains("text \"20:0\"", Show("timecountertwo"));
+        Assert.Contains("text \"20:00\"", Show("timecounter"));
+        Assert.Contains("text \"20:00\"", Show("timecountertwo"));
         Assert.Equal(4, PlayerPrefs.GetInt("energy"));
     }
 
@@ -51,7 +51,7 @@ public class EnergyTests : Play
         Menu();
         Assert.True(Shown("fourenergy"));
         Assert.False(Shown("fiveenergy"));
-        Assert.Matches("text \"(20:0|19:5[89])\"", Show("timecounter"));
+        Assert.Matches("text \"(20:00|19:5[89])\"", Show("timecounter"));
     }
 
     [Fact]
@@ -64,7 +64,7 @@ public class EnergyTests : Play
         Menu();
         Assert.True(Shown("twoenergy"));
         Assert.False(Shown("threeenergy"));
-        Assert.Matches("text \"(15:0|14:5[89])\"", Show("timecounter"));
+        Assert.Matches("text \"(15:00|14:5[89])\"", Show("timecounter"));
 
         PlayerPrefs.SetString("DateTime", DateTime.UtcNow.AddHours(-3).ToString());
         Menu();
