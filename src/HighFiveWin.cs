@@ -109,166 +109,112 @@ public class HighFiveWin : MonoBehaviour
     void Start()
 
     {
-        // GetComponent<Button>() returns the first Button on the field's own GameObject, so o is
-        // normally the field itself. Every one of the 52 fields must be assigned, or this throws
-        // and no later listener gets registered. Start runs once per component, so each listener
-        // is added once.
-        Button o = highfive_one.GetComponent<Button>();
-        o.onClick.AddListener(onehighfive_);
+        // Every one of the 52 fields must be assigned, or this throws and no later listener gets
+        // registered. Start runs once per component, so each listener is added once.
+        highfive_one.onClick.AddListener(onehighfive_);
 
-        Button t = highfive_two.GetComponent<Button>();
-        t.onClick.AddListener(twohighfive_);
+        highfive_two.onClick.AddListener(twohighfive_);
 
-        Button th = highfive_three.GetComponent<Button>();
-        th.onClick.AddListener(threehighfive_);
+        highfive_three.onClick.AddListener(threehighfive_);
 
-        Button f = highfive_four.GetComponent<Button>();
-        f.onClick.AddListener(fourhighfive_);
+        highfive_four.onClick.AddListener(fourhighfive_);
 
-        Button fi = highfive_five.GetComponent<Button>();
-        fi.onClick.AddListener(fivehighfive_);
+        highfive_five.onClick.AddListener(fivehighfive_);
 
-        Button s = highfive_six.GetComponent<Button>();
-        s.onClick.AddListener(sixhighfive_);
+        highfive_six.onClick.AddListener(sixhighfive_);
 
-        Button se = highfive_seven.GetComponent<Button>();
-        se.onClick.AddListener(sevenhighfive_);
+        highfive_seven.onClick.AddListener(sevenhighfive_);
 
-        Button e = highfive_eight.GetComponent<Button>();
-        e.onClick.AddListener(eighthighfive_);
+        highfive_eight.onClick.AddListener(eighthighfive_);
 
-        Button n = highfive_nine.GetComponent<Button>();
-        n.onClick.AddListener(ninehighfive_);
+        highfive_nine.onClick.AddListener(ninehighfive_);
 
-        Button te = highfive_ten.GetComponent<Button>();
-        te.onClick.AddListener(tenhighfive_);
+        highfive_ten.onClick.AddListener(tenhighfive_);
 
-        Button el = highfive_eleven.GetComponent<Button>();
-        el.onClick.AddListener(elevenhighfive_);
+        highfive_eleven.onClick.AddListener(elevenhighfive_);
 
-        Button tw = highfive_twelve.GetComponent<Button>();
-        tw.onClick.AddListener(twelvehighfive_);
+        highfive_twelve.onClick.AddListener(twelvehighfive_);
 
-        Button th1 = highfive_thirteen.GetComponent<Button>();
-        th1.onClick.AddListener(thirteenhighfive_);
+        highfive_thirteen.onClick.AddListener(thirteenhighfive_);
 
-        Button f1 = highfive_fourteen.GetComponent<Button>();
-        f1.onClick.AddListener(fourteenhighfive_);
+        highfive_fourteen.onClick.AddListener(fourteenhighfive_);
 
-        Button fi1 = highfive_fifteen.GetComponent<Button>();
-        fi1.onClick.AddListener(fifteenhighfive_);
+        highfive_fifteen.onClick.AddListener(fifteenhighfive_);
 
-        Button s1 = highfive_sixteen.GetComponent<Button>();
-        s1.onClick.AddListener(sixteenhighfive_);
+        highfive_sixteen.onClick.AddListener(sixteenhighfive_);
 
-        Button se1 = highfive_seventeen.GetComponent<Button>();
-        se1.onClick.AddListener(seventeenhighfive_);
+        highfive_seventeen.onClick.AddListener(seventeenhighfive_);
 
-        Button e1 = highfive_eighteen.GetComponent<Button>();
-        e1.onClick.AddListener(eighteenhighfive_);
+        highfive_eighteen.onClick.AddListener(eighteenhighfive_);
 
-        Button n1 = highfive_nineteen.GetComponent<Button>();
-        n1.onClick.AddListener(nineteenhighfive_);
+        highfive_nineteen.onClick.AddListener(nineteenhighfive_);
 
-        Button tw1 = highfive_twenty.GetComponent<Button>();
-        tw1.onClick.AddListener(twentyhighfive_);
+        highfive_twenty.onClick.AddListener(twentyhighfive_);
 
-        Button o1 = highfive_twentyone.GetComponent<Button>();
-        o1.onClick.AddListener(twentyonehighfive_);
+        highfive_twentyone.onClick.AddListener(twentyonehighfive_);
 
-        Button t1 = highfive_twentytwo.GetComponent<Button>();
 
-        t1.onClick.AddListener(twentytwohighfive_);
+        highfive_twentytwo.onClick.AddListener(twentytwohighfive_);
 
-        Button th11 = highfive_twentythree.GetComponent<Button>();
-        th11.onClick.AddListener(twentythreehighfive_);
+        highfive_twentythree.onClick.AddListener(twentythreehighfive_);
 
-        Button f11 = highfive_twentyfour.GetComponent<Button>();
-        f11.onClick.AddListener(twentyfourhighfive_);
+        highfive_twentyfour.onClick.AddListener(twentyfourhighfive_);
 
-        Button fi11 = highfive_twentyfive.GetComponent<Button>();
-        fi11.onClick.AddListener(twentyfivehighfive_);
+        highfive_twentyfive.onClick.AddListener(twentyfivehighfive_);
 
-        Button s11 = highfive_twentysix.GetComponent<Button>();
-        s11.onClick.AddListener(twentysixhighfive_);
+        highfive_twentysix.onClick.AddListener(twentysixhighfive_);
 
-        Button se11 = highfive_twentyseven.GetComponent<Button>();
-        se11.onClick.AddListener(twentysevenhighfive_);
+        highfive_twentyseven.onClick.AddListener(twentysevenhighfive_);
 
-        Button e11 = highfive_twentyeight.GetComponent<Button>();
-        e11.onClick.AddListener(twentyeighthighfive_);
+        highfive_twentyeight.onClick.AddListener(twentyeighthighfive_);
 
-        Button n11 = highfive_twentynine.GetComponent<Button>();
-        n11.onClick.AddListener(twentyninehighfive_);
+        highfive_twentynine.onClick.AddListener(twentyninehighfive_);
 
-        Button tw11 = highfive_thirty.GetComponent<Button>();
-        tw11.onClick.AddListener(thirtyhighfive_);
+        highfive_thirty.onClick.AddListener(thirtyhighfive_);
 
-        Button o11 = highfive_thirtyone.GetComponent<Button>();
-        o11.onClick.AddListener(thirtyonehighfive_);
+        highfive_thirtyone.onClick.AddListener(thirtyonehighfive_);
 
-        Button t11 = highfive_thirtytwo.GetComponent<Button>();
-        t11.onClick.AddListener(thirtytwohighfive_);
+        highfive_thirtytwo.onClick.AddListener(thirtytwohighfive_);
 
-        Button th111 = highfive_thirtythree.GetComponent<Button>();
-        th111.onClick.AddListener(thirtythreehighfive_);
+        highfive_thirtythree.onClick.AddListener(thirtythreehighfive_);
 
-        Button f111 = highfive_thirtyfour.GetComponent<Button>();
-        f111.onClick.AddListener(thirtyfourhighfive_);
+        highfive_thirtyfour.onClick.AddListener(thirtyfourhighfive_);
 
-        Button fi111 = highfive_thirtyfive.GetComponent<Button>();
-        fi111.onClick.AddListener(thirtyfivehighfive_);
+        highfive_thirtyfive.onClick.AddListener(thirtyfivehighfive_);
 
-        Button s111 = highfive_thirtysix.GetComponent<Button>();
-        s111.onClick.AddListener(thirtysixhighfive_);
+        highfive_thirtysix.onClick.AddListener(thirtysixhighfive_);
 
-        Button se111 = highfive_thirtyseven.GetComponent<Button>();
-        se111.onClick.AddListener(thirtysevenhighfive_);
+        highfive_thirtyseven.onClick.AddListener(thirtysevenhighfive_);
 
-        Button e111 = highfive_thirtyeight.GetComponent<Button>();
-        e111.onClick.AddListener(thirtyeighthighfive_);
+        highfive_thirtyeight.onClick.AddListener(thirtyeighthighfive_);
 
-        Button n111 = highfive_thirtynine.GetComponent<Button>();
-        n111.onClick.AddListener(thirtyninehighfive_);
+        highfive_thirtynine.onClick.AddListener(thirtyninehighfive_);
 
-        Button tw111 = highfive_fourty.GetComponent<Button>();
-        tw111.onClick.AddListener(fourtyhighfive_);
+        highfive_fourty.onClick.AddListener(fourtyhighfive_);
 
-        Button o111 = highfive_fourtyone.GetComponent<Button>();
-        o111.onClick.AddListener(fourtyonehighfive_);
+        highfive_fourtyone.onClick.AddListener(fourtyonehighfive_);
 
-        Button t111 = highfive_fourtytwo.GetComponent<Button>();
-        t111.onClick.AddListener(fourtytwohighfive_);
+        highfive_fourtytwo.onClick.AddListener(fourtytwohighfive_);
 
-        Button th1111 = highfive_fourtythree.GetComponent<Button>();
-        th1111.onClick.AddListener(fourtythreehighfive_);
+        highfive_fourtythree.onClick.AddListener(fourtythreehighfive_);
 
-        Button f1111 = highfive_fourtyfour.GetComponent<Button>();
-        f1111.onClick.AddListener(fourtyfourhighfive_);
+        highfive_fourtyfour.onClick.AddListener(fourtyfourhighfive_);
 
-        Button fi1111 = highfive_fourtyfive.GetComponent<Button>();
-        fi1111.onClick.AddListener(fourtyfivehighfive_);
+        highfive_fourtyfive.onClick.AddListener(fourtyfivehighfive_);
 
-        Button s1111 = highfive_fourtysix.GetComponent<Button>();
-        s1111.onClick.AddListener(fourtysixhighfive_);
+        highfive_fourtysix.onClick.AddListener(fourtysixhighfive_);
 
-        Button se1111 = highfive_fourtyseven.GetComponent<Button>();
-        se1111.onClick.AddListener(fourtysevenhighfive_);
+        highfive_fourtyseven.onClick.AddListener(fourtysevenhighfive_);
 
-        Button e1111 = highfive_fourtyeight.GetComponent<Button>();
-        e1111.onClick.AddListener(fourtyeighthighfive_);
+        highfive_fourtyeight.onClick.AddListener(fourtyeighthighfive_);
 
-        Button n1111 = highfive_fourtynine.GetComponent<Button>();
-        n1111.onClick.AddListener(fourtyninehighfive_);
+        highfive_fourtynine.onClick.AddListener(fourtyninehighfive_);
 
-        Button tw1111 = highfive_fifty.GetComponent<Button>();
-        tw1111.onClick.AddListener(fiftyhighfive_);
+        highfive_fifty.onClick.AddListener(fiftyhighfive_);
 
-        Button o1111 = highfive_fiftyone.GetComponent<Button>();
-        o1111.onClick.AddListener(fiftyonehighfive_);
+        highfive_fiftyone.onClick.AddListener(fiftyonehighfive_);
 
-        Button t1111 = highfive_fiftytwo.GetComponent<Button>();
-        t1111.onClick.AddListener(fiftytwohighfive_);
+        highfive_fiftytwo.onClick.AddListener(fiftytwohighfive_);
 
 
     }

@@ -50,161 +50,109 @@ public class RaidPerMatchWin : MonoBehaviour
 
         // Each listener is added once here, so every button calls exactly one handler whose number
         // matches the button's name.
-        Button raidper1 = raidper_one.GetComponent<Button>();
-        raidper1.onClick.AddListener(oneraidper_);//calls the function when the user clicks on the button
+        raidper_one.onClick.AddListener(oneraidper_);//calls the function when the user clicks on the button
 
-        Button raidper2 = raidper_two.GetComponent<Button>();
-        raidper2.onClick.AddListener(tworaidper_);//calls the function when the user clicks on the button
+        raidper_two.onClick.AddListener(tworaidper_);//calls the function when the user clicks on the button
 
-        Button raidper3 = raidper_three.GetComponent<Button>();
-        raidper3.onClick.AddListener(threeraidper_);//calls the function when the user clicks on the button
+        raidper_three.onClick.AddListener(threeraidper_);//calls the function when the user clicks on the button
 
-        Button raidper4 = raidper_four.GetComponent<Button>();
-        raidper4.onClick.AddListener(fourraidper_);//calls the function when the user clicks on the button
+        raidper_four.onClick.AddListener(fourraidper_);//calls the function when the user clicks on the button
 
-        Button raidper5 = raidper_five.GetComponent<Button>();
-        raidper5.onClick.AddListener(fiveraidper_);//calls the function when the user clicks on the button
+        raidper_five.onClick.AddListener(fiveraidper_);//calls the function when the user clicks on the button
 
-        Button raidper6 = raidper_six.GetComponent<Button>();
-        raidper6.onClick.AddListener(sixraidper_);//calls the function when the user clicks on the button
+        raidper_six.onClick.AddListener(sixraidper_);//calls the function when the user clicks on the button
 
-        Button raidper7 = raidper_seven.GetComponent<Button>();
-        raidper7.onClick.AddListener(sevenraidper_);//calls the function when the user clicks on the button
+        raidper_seven.onClick.AddListener(sevenraidper_);//calls the function when the user clicks on the button
 
-        Button raidper8 = raidper_eight.GetComponent<Button>();
-        raidper8.onClick.AddListener(eightraidper_);//calls the function when the user clicks on the button
+        raidper_eight.onClick.AddListener(eightraidper_);//calls the function when the user clicks on the button
 
-        Button raidper9 = raidper_nine.GetComponent<Button>();
-        raidper9.onClick.AddListener(nineraidper_);//calls the function when the user clicks on the button
+        raidper_nine.onClick.AddListener(nineraidper_);//calls the function when the user clicks on the button
 
-        Button raidper10 = raidper_ten.GetComponent<Button>();
-        raidper10.onClick.AddListener(tenraidper_);//calls the function when the user clicks on the button
+        raidper_ten.onClick.AddListener(tenraidper_);//calls the function when the user clicks on the button
 
-        Button raidper11 = raidper_eleven.GetComponent<Button>();
-        raidper11.onClick.AddListener(elevenraidper_);//calls the function when the user clicks on the button
+        raidper_eleven.onClick.AddListener(elevenraidper_);//calls the function when the user clicks on the button
 
-        Button raidper12 = raidper_twelve.GetComponent<Button>();
-        raidper12.onClick.AddListener(twelveraidper_);//calls the function when the user clicks on the button
+        raidper_twelve.onClick.AddListener(twelveraidper_);//calls the function when the user clicks on the button
 
-        Button raidper13 = raidper_thirteen.GetComponent<Button>();
-        raidper13.onClick.AddListener(thirteenraidper_);//calls the function when the user clicks on the button
+        raidper_thirteen.onClick.AddListener(thirteenraidper_);//calls the function when the user clicks on the button
 
-        Button raidper14 = raidper_fourteen.GetComponent<Button>();
-        raidper14.onClick.AddListener(fourteenraidper_);//calls the function when the user clicks on the button
+        raidper_fourteen.onClick.AddListener(fourteenraidper_);//calls the function when the user clicks on the button
 
-        Button raidper15 = raidper_fifteen.GetComponent<Button>();
-        raidper15.onClick.AddListener(fifteenraidper_);//calls the function when the user clicks on the button
+        raidper_fifteen.onClick.AddListener(fifteenraidper_);//calls the function when the user clicks on the button
 
-        Button raidper16 = raidper_sixteen.GetComponent<Button>();
-        raidper16.onClick.AddListener(sixteenraidper_);//calls the function when the user clicks on the button
+        raidper_sixteen.onClick.AddListener(sixteenraidper_);//calls the function when the user clicks on the button
 
-        Button raidper17 = raidper_seventeen.GetComponent<Button>();
-        raidper17.onClick.AddListener(seventeenraidper_);//calls the function when the user clicks on the button
+        raidper_seventeen.onClick.AddListener(seventeenraidper_);//calls the function when the user clicks on the button
 
-        Button raidper18 = raidper_eighteen.GetComponent<Button>();
-        raidper18.onClick.AddListener(eighteenraidper_);//calls the function when the user clicks on the button
+        raidper_eighteen.onClick.AddListener(eighteenraidper_);//calls the function when the user clicks on the button
 
-        Button raidper19 = raidper_nineteen.GetComponent<Button>();
-        raidper19.onClick.AddListener(nineteenraidper_);//calls the function when the user clicks on the button
+        raidper_nineteen.onClick.AddListener(nineteenraidper_);//calls the function when the user clicks on the button
 
-        Button raidper20 = raidper_twenty.GetComponent<Button>();
-        raidper20.onClick.AddListener(twentyraidper_);//calls the function when the user clicks on the button
+        raidper_twenty.onClick.AddListener(twentyraidper_);//calls the function when the user clicks on the button
 
-        Button raidper21 = raidper_twentyone.GetComponent<Button>();
-        raidper21.onClick.AddListener(twentyoneraidper_);//calls the function when the user clicks on the button
+        raidper_twentyone.onClick.AddListener(twentyoneraidper_);//calls the function when the user clicks on the button
 
-        Button raidper22 = raidper_twentytwo.GetComponent<Button>();
-        raidper22.onClick.AddListener(twentytworaidper_);//calls the function when the user clicks on the button
+        raidper_twentytwo.onClick.AddListener(twentytworaidper_);//calls the function when the user clicks on the button
 
-        Button raidper23 = raidper_twentythree.GetComponent<Button>();
-        raidper23.onClick.AddListener(twentythreeraidper_);//calls the function when the user clicks on the button
+        raidper_twentythree.onClick.AddListener(twentythreeraidper_);//calls the function when the user clicks on the button
 
-        Button raidper24 = raidper_twentyfour.GetComponent<Button>();
-        raidper24.onClick.AddListener(twentyfourraidper_);//calls the function when the user clicks on the button
+        raidper_twentyfour.onClick.AddListener(twentyfourraidper_);//calls the function when the user clicks on the button
 
-        Button raidper25 = raidper_twentyfive.GetComponent<Button>();
-        raidper25.onClick.AddListener(twentyfiveraidper_);//calls the function when the user clicks on the button
+        raidper_twentyfive.onClick.AddListener(twentyfiveraidper_);//calls the function when the user clicks on the button
 
-        Button raidper26 = raidper_twentysix.GetComponent<Button>();
-        raidper26.onClick.AddListener(twentysixraidper_);//calls the function when the user clicks on the button
+        raidper_twentysix.onClick.AddListener(twentysixraidper_);//calls the function when the user clicks on the button
 
-        Button raidper27 = raidper_twentyseven.GetComponent<Button>();
-        raidper27.onClick.AddListener(twentysevenraidper_);//calls the function when the user clicks on the button
+        raidper_twentyseven.onClick.AddListener(twentysevenraidper_);//calls the function when the user clicks on the button
 
-        Button raidper28 = raidper_twentyeight.GetComponent<Button>();
-        raidper28.onClick.AddListener(twentyeightraidper_);//calls the function when the user clicks on the button
+        raidper_twentyeight.onClick.AddListener(twentyeightraidper_);//calls the function when the user clicks on the button
 
-        Button raidper29 = raidper_twentynine.GetComponent<Button>();
-        raidper29.onClick.AddListener(twentynineraidper_);//calls the function when the user clicks on the button
+        raidper_twentynine.onClick.AddListener(twentynineraidper_);//calls the function when the user clicks on the button
 
-        Button raidper30 = raidper_thirty.GetComponent<Button>();
-        raidper30.onClick.AddListener(thirtyraidper_);//calls the function when the user clicks on the button
+        raidper_thirty.onClick.AddListener(thirtyraidper_);//calls the function when the user clicks on the button
 
-        Button raidper31 = raidper_thirtyone.GetComponent<Button>();
-        raidper31.onClick.AddListener(thirtyoneraidper_);//calls the function when the user clicks on the button
+        raidper_thirtyone.onClick.AddListener(thirtyoneraidper_);//calls the function when the user clicks on the button
 
-        Button raidper32 = raidper_thirtytwo.GetComponent<Button>();
-        raidper32.onClick.AddListener(thirtytworaidper_);//calls the function when the user clicks on the button
+        raidper_thirtytwo.onClick.AddListener(thirtytworaidper_);//calls the function when the user clicks on the button
 
-        Button raidper33 = raidper_thirtythree.GetComponent<Button>();
-        raidper33.onClick.AddListener(thirtythreeraidper_);//calls the function when the user clicks on the button
+        raidper_thirtythree.onClick.AddListener(thirtythreeraidper_);//calls the function when the user clicks on the button
 
-        Button raidper34 = raidper_thirtyfour.GetComponent<Button>();
-        raidper34.onClick.AddListener(thirtyfourraidper_);//calls the function when the user clicks on the button
+        raidper_thirtyfour.onClick.AddListener(thirtyfourraidper_);//calls the function when the user clicks on the button
 
-        Button raidper35 = raidper_thirtyfive.GetComponent<Button>();
-        raidper35.onClick.AddListener(thirtyfiveraidper_);//calls the function when the user clicks on the button
+        raidper_thirtyfive.onClick.AddListener(thirtyfiveraidper_);//calls the function when the user clicks on the button
 
-        Button raidper36 = raidper_thirtysix.GetComponent<Button>();
-        raidper36.onClick.AddListener(thirtysixraidper_);//calls the function when the user clicks on the button
+        raidper_thirtysix.onClick.AddListener(thirtysixraidper_);//calls the function when the user clicks on the button
 
-        Button raidper37 = raidper_thirtyseven.GetComponent<Button>();
-        raidper37.onClick.AddListener(thirtysevenraidper_);//calls the function when the user clicks on the button
+        raidper_thirtyseven.onClick.AddListener(thirtysevenraidper_);//calls the function when the user clicks on the button
 
-        Button raidper38 = raidper_thirtyeight.GetComponent<Button>();
-        raidper38.onClick.AddListener(thirtyeightraidper_);//calls the function when the user clicks on the button
+        raidper_thirtyeight.onClick.AddListener(thirtyeightraidper_);//calls the function when the user clicks on the button
 
-        Button raidper39 = raidper_thirtynine.GetComponent<Button>();
-        raidper39.onClick.AddListener(thirtynineraidper_);//calls the function when the user clicks on the button
+        raidper_thirtynine.onClick.AddListener(thirtynineraidper_);//calls the function when the user clicks on the button
 
-        Button raidper40 = raidper_fourty.GetComponent<Button>();
-        raidper40.onClick.AddListener(fourtyraidper_);//calls the function when the user clicks on the button
+        raidper_fourty.onClick.AddListener(fourtyraidper_);//calls the function when the user clicks on the button
 
-        Button raidper41 = raidper_fourtyone.GetComponent<Button>();
-        raidper41.onClick.AddListener(fourtyoneraidper_);//calls the function when the user clicks on the button
+        raidper_fourtyone.onClick.AddListener(fourtyoneraidper_);//calls the function when the user clicks on the button
 
-        Button raidper42 = raidper_fourtytwo.GetComponent<Button>();
-        raidper42.onClick.AddListener(fourtytworaidper_);//calls the function when the user clicks on the button
+        raidper_fourtytwo.onClick.AddListener(fourtytworaidper_);//calls the function when the user clicks on the button
 
-        Button raidper43 = raidper_fourtythree.GetComponent<Button>();
-        raidper43.onClick.AddListener(fourtythreeraidper_);//calls the function when the user clicks on the button
+        raidper_fourtythree.onClick.AddListener(fourtythreeraidper_);//calls the function when the user clicks on the button
 
-        Button raidper44 = raidper_fourtyfour.GetComponent<Button>();
-        raidper44.onClick.AddListener(fourtyfourraidper_);//calls the function when the user clicks on the button
+        raidper_fourtyfour.onClick.AddListener(fourtyfourraidper_);//calls the function when the user clicks on the button
 
-        Button raidper45 = raidper_fourtyfive.GetComponent<Button>();
-        raidper45.onClick.AddListener(fourtyfiveraidper_);//calls the function when the user clicks on the button
+        raidper_fourtyfive.onClick.AddListener(fourtyfiveraidper_);//calls the function when the user clicks on the button
 
-        Button raidper46 = raidper_fourtysix.GetComponent<Button>();
-        raidper46.onClick.AddListener(fourtysixraidper_);//calls the function when the user clicks on the button
+        raidper_fourtysix.onClick.AddListener(fourtysixraidper_);//calls the function when the user clicks on the button
 
-        Button raidper47 = raidper_fourtyseven.GetComponent<Button>();
-        raidper47.onClick.AddListener(fourtysevenraidper_);//calls the function when the user clicks on the button
+        raidper_fourtyseven.onClick.AddListener(fourtysevenraidper_);//calls the function when the user clicks on the button
 
-        Button raidper48 = raidper_fourtyeight.GetComponent<Button>();
-        raidper48.onClick.AddListener(fourtyeightraidper_);//calls the function when the user clicks on the button
+        raidper_fourtyeight.onClick.AddListener(fourtyeightraidper_);//calls the function when the user clicks on the button
 
-        Button raidper49 = raidper_fourtynine.GetComponent<Button>();
-        raidper49.onClick.AddListener(fourtynineraidper_);//calls the function when the user clicks on the button
+        raidper_fourtynine.onClick.AddListener(fourtynineraidper_);//calls the function when the user clicks on the button
 
-        Button raidper50 = raidper_fifty.GetComponent<Button>();
-        raidper50.onClick.AddListener(fiftyraidper_);//calls the function when the user clicks on the button
+        raidper_fifty.onClick.AddListener(fiftyraidper_);//calls the function when the user clicks on the button
 
-        Button raidper51 = raidper_fiftyone.GetComponent<Button>();
-        raidper51.onClick.AddListener(fiftyoneraidper_);//calls the function when the user clicks on the button
+        raidper_fiftyone.onClick.AddListener(fiftyoneraidper_);//calls the function when the user clicks on the button
 
-        Button raidper52 = raidper_fiftytwo.GetComponent<Button>();
-        raidper52.onClick.AddListener(fiftytworaidper_);//calls the function when the user clicks on the button
+        raidper_fiftytwo.onClick.AddListener(fiftytworaidper_);//calls the function when the user clicks on the button
 
       
     }

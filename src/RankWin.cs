@@ -87,163 +87,109 @@ public class RankWin : MonoBehaviour
     void Start()
     {
 
-        // The field is already a Button, so GetComponent<Button> gives back a Button on the same
-        // object.
-        Button OneRank = one_rank.GetComponent<Button>();
-        OneRank.onClick.AddListener(OneRankOnClick);
+        one_rank.onClick.AddListener(OneRankOnClick);
 
-        Button TwoRank = two_rank.GetComponent<Button>();
-        TwoRank.onClick.AddListener(TwoRankOnClick);
+        two_rank.onClick.AddListener(TwoRankOnClick);
 
-        Button ThreeRank = three_rank.GetComponent<Button>();
-        ThreeRank.onClick.AddListener(ThreeRankOnClick);
+        three_rank.onClick.AddListener(ThreeRankOnClick);
 
-        Button FourRank = four_rank.GetComponent<Button>();
-        FourRank.onClick.AddListener(FourRankOnClick);
+        four_rank.onClick.AddListener(FourRankOnClick);
 
-        Button FiveRank = five_rank.GetComponent<Button>();
-        FiveRank.onClick.AddListener(FiveRankOnClick);
+        five_rank.onClick.AddListener(FiveRankOnClick);
 
-        Button SixRank = six_rank.GetComponent<Button>();
-        SixRank.onClick.AddListener(SixRankOnClick);
+        six_rank.onClick.AddListener(SixRankOnClick);
 
-        Button SevenRank = seven_rank.GetComponent<Button>();
-        SevenRank.onClick.AddListener(SevenRankOnClick);
+        seven_rank.onClick.AddListener(SevenRankOnClick);
 
-        Button EightRank = eight_rank.GetComponent<Button>();
-        EightRank.onClick.AddListener(EightRankOnClick);
+        eight_rank.onClick.AddListener(EightRankOnClick);
 
-        Button NineRank = nine_rank.GetComponent<Button>();
-        NineRank.onClick.AddListener(NineRankOnClick);
+        nine_rank.onClick.AddListener(NineRankOnClick);
 
-        Button TenRank = ten_rank.GetComponent<Button>();
-        TenRank.onClick.AddListener(TenRankOnClick);
+        ten_rank.onClick.AddListener(TenRankOnClick);
 
-        Button ElevenRank = eleven_rank.GetComponent<Button>();
-        ElevenRank.onClick.AddListener(ElevenRankOnClick);
+        eleven_rank.onClick.AddListener(ElevenRankOnClick);
 
-        Button TwelveRank = twelve_rank.GetComponent<Button>();
-        TwelveRank.onClick.AddListener(TwelveRankOnClick);
+        twelve_rank.onClick.AddListener(TwelveRankOnClick);
 
-        Button ThirteenRank = thirteen_rank.GetComponent<Button>();
-        ThirteenRank.onClick.AddListener(ThirteenRankOnClick);
+        thirteen_rank.onClick.AddListener(ThirteenRankOnClick);
 
-        Button FourteenRank = fourteen_rank.GetComponent<Button>();
-        FourteenRank.onClick.AddListener(FourteenRankOnClick);
+        fourteen_rank.onClick.AddListener(FourteenRankOnClick);
 
-        Button FifteenRank = fifteen_rank.GetComponent<Button>();
-        FifteenRank.onClick.AddListener(FifteenRankOnClick);
+        fifteen_rank.onClick.AddListener(FifteenRankOnClick);
 
-        Button SixteenRank = sixteen_rank.GetComponent<Button>();
-        SixteenRank.onClick.AddListener(SixteenRankOnClick);
+        sixteen_rank.onClick.AddListener(SixteenRankOnClick);
 
-        Button SeventeenRank = seventeen_rank.GetComponent<Button>();
-        SeventeenRank.onClick.AddListener(SeventeenRankOnClick);
+        seventeen_rank.onClick.AddListener(SeventeenRankOnClick);
 
-        Button EighteenRank = eighteen_rank.GetComponent<Button>();
-        EighteenRank.onClick.AddListener(EighteenRankOnClick);
+        eighteen_rank.onClick.AddListener(EighteenRankOnClick);
 
-        Button NineteenRank = nineteen_rank.GetComponent<Button>();
-        NineteenRank.onClick.AddListener(NineteenRankOnClick);
+        nineteen_rank.onClick.AddListener(NineteenRankOnClick);
 
-        Button TwentyRank = twenty_rank.GetComponent<Button>();
-        TwentyRank.onClick.AddListener(TwentyRankOnClick);
+        twenty_rank.onClick.AddListener(TwentyRankOnClick);
 
-        Button TwentyoneRank = twentyone_rank.GetComponent<Button>();
-        TwentyoneRank.onClick.AddListener(TwentyoneRankOnClick);
+        twentyone_rank.onClick.AddListener(TwentyoneRankOnClick);
 
-        Button TwentytwoRank = twentytwo_rank.GetComponent<Button>();
-        TwentytwoRank.onClick.AddListener(TwentytwoRankOnClick);
+        twentytwo_rank.onClick.AddListener(TwentytwoRankOnClick);
 
-        Button TwentythreeRank = twentythree_rank.GetComponent<Button>();
-        TwentythreeRank.onClick.AddListener(TwentythreeRankOnClick);
+        twentythree_rank.onClick.AddListener(TwentythreeRankOnClick);
 
-        Button TwentyfourRank = twentyfour_rank.GetComponent<Button>();
-        TwentyfourRank.onClick.AddListener(TwentyfourRankOnClick);
+        twentyfour_rank.onClick.AddListener(TwentyfourRankOnClick);
 
-        Button TwentyfiveRank = twentyfive_rank.GetComponent<Button>();
-        TwentyfiveRank.onClick.AddListener(TwentyfiveRankOnClick);
+        twentyfive_rank.onClick.AddListener(TwentyfiveRankOnClick);
 
-        Button TwentysixRank = twentysix_rank.GetComponent<Button>();
-        TwentysixRank.onClick.AddListener(TwentysixRankOnClick);
+        twentysix_rank.onClick.AddListener(TwentysixRankOnClick);
 
-        Button TwentysevenRank = twentyseven_rank.GetComponent<Button>();
-        TwentysevenRank.onClick.AddListener(TwentysevenRankOnClick);
+        twentyseven_rank.onClick.AddListener(TwentysevenRankOnClick);
 
-        Button TwentyeightRank = twentyeight_rank.GetComponent<Button>();
-        TwentyeightRank.onClick.AddListener(TwentyeightRankOnClick);
+        twentyeight_rank.onClick.AddListener(TwentyeightRankOnClick);
 
-        Button TwentyNineRank = twentynine_rank.GetComponent<Button>();
-        TwentyNineRank.onClick.AddListener(TwentyNineRankOnClick);
+        twentynine_rank.onClick.AddListener(TwentyNineRankOnClick);
 
-        Button ThirtyRank = thirty_rank.GetComponent<Button>();
-        ThirtyRank.onClick.AddListener(ThirtyRankOnClick);
+        thirty_rank.onClick.AddListener(ThirtyRankOnClick);
 
-        Button ThirtyoneRank = thirtyone_rank.GetComponent<Button>();
-        ThirtyoneRank.onClick.AddListener(ThirtyoneRankOnClick);
+        thirtyone_rank.onClick.AddListener(ThirtyoneRankOnClick);
 
-        Button ThirtytwoRank = thirtytwo_rank.GetComponent<Button>();
-        ThirtytwoRank.onClick.AddListener(ThirtytwoRankOnClick);
+        thirtytwo_rank.onClick.AddListener(ThirtytwoRankOnClick);
 
-        Button ThirtythreeRank = thirtythree_rank.GetComponent<Button>();
-        ThirtythreeRank.onClick.AddListener(ThirtythreeRankOnClick);
+        thirtythree_rank.onClick.AddListener(ThirtythreeRankOnClick);
 
-        Button ThirtyfourRank = thirtyfour_rank.GetComponent<Button>();
-        ThirtyfourRank.onClick.AddListener(ThirtyfourRankOnClick);
+        thirtyfour_rank.onClick.AddListener(ThirtyfourRankOnClick);
 
-        Button ThirtyfiveRank = thirtyfive_rank.GetComponent<Button>();
-        ThirtyfiveRank.onClick.AddListener(ThirtyfiveRankOnClick);
+        thirtyfive_rank.onClick.AddListener(ThirtyfiveRankOnClick);
 
-        Button ThirtysixRank = thirtysix_rank.GetComponent<Button>();
-        ThirtysixRank.onClick.AddListener(ThirtysixRankOnClick);
+        thirtysix_rank.onClick.AddListener(ThirtysixRankOnClick);
 
-        Button ThirtysevenRank = thirtyseven_rank.GetComponent<Button>();
-        ThirtysevenRank.onClick.AddListener(ThirtysevenRankOnClick);
+        thirtyseven_rank.onClick.AddListener(ThirtysevenRankOnClick);
 
-        Button ThirtyeightRank = thirtyeight_rank.GetComponent<Button>();
-        ThirtyeightRank.onClick.AddListener(ThirtyeightRankOnClick);
+        thirtyeight_rank.onClick.AddListener(ThirtyeightRankOnClick);
 
-        Button ThirtyNineRank = thirtynine_rank.GetComponent<Button>();
-        ThirtyNineRank.onClick.AddListener(ThirtyNineRankOnClick);
+        thirtynine_rank.onClick.AddListener(ThirtyNineRankOnClick);
 
-        Button FourtyRank = fourty_rank.GetComponent<Button>();
-        FourtyRank.onClick.AddListener(FourtyRankOnClick);
+        fourty_rank.onClick.AddListener(FourtyRankOnClick);
 
-        Button FourtyoneRank = fourtyone_rank.GetComponent<Button>();
-        FourtyoneRank.onClick.AddListener(FourtyoneRankOnClick);
+        fourtyone_rank.onClick.AddListener(FourtyoneRankOnClick);
 
-        Button FourtytwoRank = fourtytwo_rank.GetComponent<Button>();
-        FourtytwoRank.onClick.AddListener(FourtytwoRankOnClick);
+        fourtytwo_rank.onClick.AddListener(FourtytwoRankOnClick);
 
-        Button FourtythreeRank = fourtythree_rank.GetComponent<Button>();
-        FourtythreeRank.onClick.AddListener(FourtythreeRankOnClick);
+        fourtythree_rank.onClick.AddListener(FourtythreeRankOnClick);
 
-        Button FourtyfourRank = fourtyfour_rank.GetComponent<Button>();
-        FourtyfourRank.onClick.AddListener(FourtyfourRankOnClick);
+        fourtyfour_rank.onClick.AddListener(FourtyfourRankOnClick);
 
-        Button FourtyfiveRank = fourtyfive_rank.GetComponent<Button>();
-        FourtyfiveRank.onClick.AddListener(FourtyfiveRankOnClick);
+        fourtyfive_rank.onClick.AddListener(FourtyfiveRankOnClick);
 
-        Button FourtysixRank = fourtysix_rank.GetComponent<Button>();
-        FourtysixRank.onClick.AddListener(FourtysixRankOnClick);
+        fourtysix_rank.onClick.AddListener(FourtysixRankOnClick);
 
-        Button FourtysevenRank = fourtyseven_rank.GetComponent<Button>();
-        FourtysevenRank.onClick.AddListener(FourtysevenRankOnClick);
+        fourtyseven_rank.onClick.AddListener(FourtysevenRankOnClick);
 
-        Button FourtyeightRank = fourtyeight_rank.GetComponent<Button>();
-        FourtyeightRank.onClick.AddListener(FourtyeightRankOnClick);
+        fourtyeight_rank.onClick.AddListener(FourtyeightRankOnClick);
 
-        Button FourtyNineRank = fourtynine_rank.GetComponent<Button>();
-        FourtyNineRank.onClick.AddListener(FourtyNineRankOnClick);
+        fourtynine_rank.onClick.AddListener(FourtyNineRankOnClick);
 
-        Button FiftyRank = fifty_rank.GetComponent<Button>();
-        FiftyRank.onClick.AddListener(FiftyRankOnClick);
+        fifty_rank.onClick.AddListener(FiftyRankOnClick);
 
-        Button FiftyoneRank = fiftyone_rank.GetComponent<Button>();
-        FiftyoneRank.onClick.AddListener(FiftyoneRankOnClick);
+        fiftyone_rank.onClick.AddListener(FiftyoneRankOnClick);
 
-        Button FiftytwoRank = fiftytwo_rank.GetComponent<Button>();
-        FiftytwoRank.onClick.AddListener(FiftytwoRankOnClick);
+        fiftytwo_rank.onClick.AddListener(FiftytwoRankOnClick);
 
 
     }

@@ -89,163 +89,111 @@ public class SuperRaidWin : MonoBehaviour
         // Each button is bound to its own handler, so button N always reports card N. If any of
         // the 52 fields is left unassigned in the Inspector, this method throws and the bindings
         // after that point are never added.
-        Button yourButton = superraid_one.GetComponent<Button>();
         // Listeners are added once here and are never removed. Running Start again on the same
         // object would make every click run its handler twice.
-        yourButton.onClick.AddListener(onesuperraid_);
+        superraid_one.onClick.AddListener(onesuperraid_);
 
-        Button yourButton2 = superraid_two.GetComponent<Button>();
-        yourButton2.onClick.AddListener(twosuperraid_);
+        superraid_two.onClick.AddListener(twosuperraid_);
 
-        Button yourButton3 = superraid_three.GetComponent<Button>();
-        yourButton3.onClick.AddListener(threesuperraid_);
+        superraid_three.onClick.AddListener(threesuperraid_);
 
-        Button yourButton4 = superraid_four.GetComponent<Button>();
-        yourButton4.onClick.AddListener(foursuperraid_);
+        superraid_four.onClick.AddListener(foursuperraid_);
 
-        Button yourButton5 = superraid_five.GetComponent<Button>();
-        yourButton5.onClick.AddListener(fivesuperraid_);
+        superraid_five.onClick.AddListener(fivesuperraid_);
 
-        Button yourButton6 = superraid_six.GetComponent<Button>();
-        yourButton6.onClick.AddListener(sixsuperraid_);
+        superraid_six.onClick.AddListener(sixsuperraid_);
 
-        Button yourButton7 = superraid_seven.GetComponent<Button>();
-        yourButton7.onClick.AddListener(sevensuperraid_);
+        superraid_seven.onClick.AddListener(sevensuperraid_);
 
-        Button yourButton8 = superraid_eight.GetComponent<Button>();
-        yourButton8.onClick.AddListener(eightsuperraid_);
+        superraid_eight.onClick.AddListener(eightsuperraid_);
 
-        Button yourButton9 = superraid_nine.GetComponent<Button>();
-        yourButton9.onClick.AddListener(ninesuperraid_);
+        superraid_nine.onClick.AddListener(ninesuperraid_);
 
-        Button yourButton10 = superraid_ten.GetComponent<Button>();
-        yourButton10.onClick.AddListener(tensuperraid_);
+        superraid_ten.onClick.AddListener(tensuperraid_);
 
-        Button yourButton11 = superraid_eleven.GetComponent<Button>();
-        yourButton11.onClick.AddListener(elevensuperraid_);
+        superraid_eleven.onClick.AddListener(elevensuperraid_);
 
-        Button yourButton12 = superraid_twelve.GetComponent<Button>();
-        yourButton12.onClick.AddListener(twelvesuperraid_);
+        superraid_twelve.onClick.AddListener(twelvesuperraid_);
 
-        Button yourButton13 = superraid_thirteen.GetComponent<Button>();
-        yourButton13.onClick.AddListener(thirteensuperraid_);
+        superraid_thirteen.onClick.AddListener(thirteensuperraid_);
 
-        Button yourButton14 = superraid_fourteen.GetComponent<Button>();
-        yourButton14.onClick.AddListener(fourteensuperraid_);
+        superraid_fourteen.onClick.AddListener(fourteensuperraid_);
 
-        Button yourButton15 = superraid_fifteen.GetComponent<Button>();
-        yourButton15.onClick.AddListener(fifteensuperraid_);
+        superraid_fifteen.onClick.AddListener(fifteensuperraid_);
 
-        Button yourButton16 = superraid_sixteen.GetComponent<Button>();
-        yourButton16.onClick.AddListener(sixteensuperraid_);
+        superraid_sixteen.onClick.AddListener(sixteensuperraid_);
 
-        Button yourButton17 = superraid_seventeen.GetComponent<Button>();
-        yourButton17.onClick.AddListener(seventeensuperraid_);
+        superraid_seventeen.onClick.AddListener(seventeensuperraid_);
 
-        Button yourButton18 = superraid_eighteen.GetComponent<Button>();
-        yourButton18.onClick.AddListener(eighteensuperraid_);
+        superraid_eighteen.onClick.AddListener(eighteensuperraid_);
 
-        Button yourButton19 = superraid_nineteen.GetComponent<Button>();
-        yourButton19.onClick.AddListener(nineteensuperraid_);
+        superraid_nineteen.onClick.AddListener(nineteensuperraid_);
 
-        Button yourButton20 = superraid_twenty.GetComponent<Button>();
-        yourButton20.onClick.AddListener(twentysuperraid_);
+        superraid_twenty.onClick.AddListener(twentysuperraid_);
 
-        Button yourButton21 = superraid_twentyone.GetComponent<Button>();
-        yourButton21.onClick.AddListener(twentyonesuperraid_);
+        superraid_twentyone.onClick.AddListener(twentyonesuperraid_);
 
-        Button yourButton22 = superraid_twentytwo.GetComponent<Button>();
-        yourButton22.onClick.AddListener(twentytwosuperraid_);
+        superraid_twentytwo.onClick.AddListener(twentytwosuperraid_);
 
-        Button yourButton23 = superraid_twentythree.GetComponent<Button>();
-        yourButton23.onClick.AddListener(twentythreesuperraid_);
+        superraid_twentythree.onClick.AddListener(twentythreesuperraid_);
 
-        Button yourButton24 = superraid_twentyfour.GetComponent<Button>();
-        yourButton24.onClick.AddListener(twentyfoursuperraid_);
+        superraid_twentyfour.onClick.AddListener(twentyfoursuperraid_);
 
-        Button yourButton25 = superraid_twentyfive.GetComponent<Button>();
-        yourButton25.onClick.AddListener(twentyfivesuperraid_);
+        superraid_twentyfive.onClick.AddListener(twentyfivesuperraid_);
 
-        Button yourButton26 = superraid_twentysix.GetComponent<Button>();
-        yourButton26.onClick.AddListener(twentysixsuperraid_);
+        superraid_twentysix.onClick.AddListener(twentysixsuperraid_);
 
-        Button yourButton27 = superraid_twentyseven.GetComponent<Button>();
-        yourButton27.onClick.AddListener(twentysevensuperraid_);
+        superraid_twentyseven.onClick.AddListener(twentysevensuperraid_);
 
-        Button yourButton28 = superraid_twentyeight.GetComponent<Button>();
-        yourButton28.onClick.AddListener(twentyeightsuperraid_);
+        superraid_twentyeight.onClick.AddListener(twentyeightsuperraid_);
 
-        Button yourButton29 = superraid_twentynine.GetComponent<Button>();
-        yourButton29.onClick.AddListener(twentyninesuperraid_);
+        superraid_twentynine.onClick.AddListener(twentyninesuperraid_);
 
-        Button yourButton30 = superraid_thirty.GetComponent<Button>();
-        yourButton30.onClick.AddListener(thirtysuperraid_);
+        superraid_thirty.onClick.AddListener(thirtysuperraid_);
 
-        Button yourButton31 = superraid_thirtyone.GetComponent<Button>();
-        yourButton31.onClick.AddListener(thirtyonesuperraid_);
+        superraid_thirtyone.onClick.AddListener(thirtyonesuperraid_);
 
-        Button yourButton32 = superraid_thirtytwo.GetComponent<Button>();
-        yourButton32.onClick.AddListener(thirtytwosuperraid_);
+        superraid_thirtytwo.onClick.AddListener(thirtytwosuperraid_);
 
-        Button yourButton33 = superraid_thirtythree.GetComponent<Button>();
-        yourButton33.onClick.AddListener(thirtythreesuperraid_);
+        superraid_thirtythree.onClick.AddListener(thirtythreesuperraid_);
 
-        Button yourButton34 = superraid_thirtyfour.GetComponent<Button>();
-        yourButton34.onClick.AddListener(thirtyfoursuperraid_);
+        superraid_thirtyfour.onClick.AddListener(thirtyfoursuperraid_);
 
-        Button yourButton35 = superraid_thirtyfive.GetComponent<Button>();
-        yourButton35.onClick.AddListener(thirtyfivesuperraid_);
+        superraid_thirtyfive.onClick.AddListener(thirtyfivesuperraid_);
 
-        Button yourButton36 = superraid_thirtysix.GetComponent<Button>();
-        yourButton36.onClick.AddListener(thirtysixsuperraid_);
+        superraid_thirtysix.onClick.AddListener(thirtysixsuperraid_);
 
-        Button yourButton37 = superraid_thirtyseven.GetComponent<Button>();
-        yourButton37.onClick.AddListener(thirtysevensuperraid_);
+        superraid_thirtyseven.onClick.AddListener(thirtysevensuperraid_);
 
-        Button yourButton38 = superraid_thirtyeight.GetComponent<Button>();
-        yourButton38.onClick.AddListener(thirtyeightsuperraid_);
+        superraid_thirtyeight.onClick.AddListener(thirtyeightsuperraid_);
 
-        Button yourButton39 = superraid_thirtynine.GetComponent<Button>();
-        yourButton39.onClick.AddListener(thirtyninesuperraid_);
+        superraid_thirtynine.onClick.AddListener(thirtyninesuperraid_);
 
-        Button yourButton40 = superraid_fourty.GetComponent<Button>();
-        yourButton40.onClick.AddListener(fourtysuperraid_);
+        superraid_fourty.onClick.AddListener(fourtysuperraid_);
 
-        Button yourButton41 = superraid_fourtyone.GetComponent<Button>();
-        yourButton41.onClick.AddListener(fourtyonesuperraid_);
+        superraid_fourtyone.onClick.AddListener(fourtyonesuperraid_);
 
-        Button yourButton42 = superraid_fourtytwo.GetComponent<Button>();
-        yourButton42.onClick.AddListener(fourtytwosuperraid_);
+        superraid_fourtytwo.onClick.AddListener(fourtytwosuperraid_);
 
-        Button yourButton43 = superraid_fourtythree.GetComponent<Button>();
-        yourButton43.onClick.AddListener(fourtythreesuperraid_);
+        superraid_fourtythree.onClick.AddListener(fourtythreesuperraid_);
 
-        Button yourButton44 = superraid_fourtyfour.GetComponent<Button>();
-        yourButton44.onClick.AddListener(fourtyfoursuperraid_);
+        superraid_fourtyfour.onClick.AddListener(fourtyfoursuperraid_);
 
-        Button yourButton45 = superraid_fourtyfive.GetComponent<Button>();
-        yourButton45.onClick.AddListener(fourtyfivesuperraid_);
+        superraid_fourtyfive.onClick.AddListener(fourtyfivesuperraid_);
 
-        Button yourButton46 = superraid_fourtysix.GetComponent<Button>();
-        yourButton46.onClick.AddListener(fourtysixsuperraid_);
+        superraid_fourtysix.onClick.AddListener(fourtysixsuperraid_);
 
-        Button yourButton47 = superraid_fourtyseven.GetComponent<Button>();
-        yourButton47.onClick.AddListener(fourtysevensuperraid_);
+        superraid_fourtyseven.onClick.AddListener(fourtysevensuperraid_);
 
-        Button yourButton48 = superraid_fourtyeight.GetComponent<Button>();
-        yourButton48.onClick.AddListener(fourtyeightsuperraid_);
+        superraid_fourtyeight.onClick.AddListener(fourtyeightsuperraid_);
 
-        Button yourButton49 = superraid_fourtynine.GetComponent<Button>();
-        yourButton49.onClick.AddListener(fourtyninesuperraid_);
+        superraid_fourtynine.onClick.AddListener(fourtyninesuperraid_);
 
-        Button yourButton50 = superraid_fifty.GetComponent<Button>();
-        yourButton50.onClick.AddListener(fiftysuperraid_);
+        superraid_fifty.onClick.AddListener(fiftysuperraid_);
 
-        Button yourButton51 = superraid_fiftyone.GetComponent<Button>();
-        yourButton51.onClick.AddListener(fiftyonesuperraid_);
+        superraid_fiftyone.onClick.AddListener(fiftyonesuperraid_);
 
-        Button yourButton52 = superraid_fiftytwo.GetComponent<Button>();
-        yourButton52.onClick.AddListener(fiftytwosuperraid_);
+        superraid_fiftytwo.onClick.AddListener(fiftytwosuperraid_);
     }
 
     // Update is called once per frame

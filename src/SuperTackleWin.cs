@@ -110,166 +110,109 @@ public class SuperTackleWin : MonoBehaviour {
     /// cards after it get no listener.
     /// </summary>
     void Start() {
-        // GetComponent on a Button returns a Button on the same GameObject. With one Button per
-        // card object, that is the field itself.
-        Button tskOne = supertackle_one.GetComponent<Button>();
-        tskOne.onClick.AddListener(onesupertackle_);
+        supertackle_one.onClick.AddListener(onesupertackle_);
 
-        Button tskTwo = supertackle_two.GetComponent<Button>();
-        tskTwo.onClick.AddListener(twosupertackle_);
+        supertackle_two.onClick.AddListener(twosupertackle_);
 
-        Button tskThree = supertackle_three.GetComponent<Button>();
-        tskThree.onClick.AddListener(threesupertackle_);
+        supertackle_three.onClick.AddListener(threesupertackle_);
 
-        Button tskFour = supertackle_four.GetComponent<Button>();
-        tskFour.onClick.AddListener(foursupertackle_);
+        supertackle_four.onClick.AddListener(foursupertackle_);
 
-        Button tskFive = supertackle_five.GetComponent<Button>();
-        tskFive.onClick.AddListener(fivesupertackle_);
+        supertackle_five.onClick.AddListener(fivesupertackle_);
 
-        Button tskSix = supertackle_six.GetComponent<Button>();
-        tskSix.onClick.AddListener(sixsupertackle_);
+        supertackle_six.onClick.AddListener(sixsupertackle_);
 
-        Button tskSeven = supertackle_seven.GetComponent<Button>();
-        tskSeven.onClick.AddListener(sevensupertackle_);
+        supertackle_seven.onClick.AddListener(sevensupertackle_);
 
-        Button tskEight = supertackle_eight.GetComponent<Button>();
-        tskEight.onClick.AddListener(eightsupertackle_);
+        supertackle_eight.onClick.AddListener(eightsupertackle_);
 
-        Button tskNine = supertackle_nine.GetComponent<Button>();
-        tskNine.onClick.AddListener(ninesupertackle_);
+        supertackle_nine.onClick.AddListener(ninesupertackle_);
 
-        Button tskTen = supertackle_ten.GetComponent<Button>();
-        tskTen.onClick.AddListener(tensupertackle_);
+        supertackle_ten.onClick.AddListener(tensupertackle_);
 
-        Button tskEleven = supertackle_eleven.GetComponent<Button>();
-        tskEleven.onClick.AddListener(elevensupertackle_);
+        supertackle_eleven.onClick.AddListener(elevensupertackle_);
 
-        Button tskTwelve = supertackle_twelve.GetComponent<Button>();
-        tskTwelve.onClick.AddListener(twelvesupertackle_);
+        supertackle_twelve.onClick.AddListener(twelvesupertackle_);
 
-        Button tskThirteen = supertackle_thirteen.GetComponent<Button>();
-        tskThirteen.onClick.AddListener(thirteensupertackle_);
+        supertackle_thirteen.onClick.AddListener(thirteensupertackle_);
 
-        Button tskFourteen = supertackle_fourteen.GetComponent<Button>();
-        tskFourteen.onClick.AddListener(fourteensupertackle_);
+        supertackle_fourteen.onClick.AddListener(fourteensupertackle_);
 
-        Button tskFifteen = supertackle_fifteen.GetComponent<Button>();
-        tskFifteen.onClick.AddListener(fifteensupertackle_);
+        supertackle_fifteen.onClick.AddListener(fifteensupertackle_);
 
-        Button tskSixteen = supertackle_sixteen.GetComponent<Button>();
-        tskSixteen.onClick.AddListener(sixteensupertackle_);
+        supertackle_sixteen.onClick.AddListener(sixteensupertackle_);
 
-        Button tskSeventeen = supertackle_seventeen.GetComponent<Button>();
-        tskSeventeen.onClick.AddListener(seventeensupertackle_);
+        supertackle_seventeen.onClick.AddListener(seventeensupertackle_);
 
-        Button tskEighteen = supertackle_eighteen.GetComponent<Button>();
-        tskEighteen.onClick.AddListener(eighteensupertackle_);
+        supertackle_eighteen.onClick.AddListener(eighteensupertackle_);
 
-        Button tskNineteen = supertackle_nineteen.GetComponent<Button>();
-        tskNineteen.onClick.AddListener(nineteensupertackle_);
+        supertackle_nineteen.onClick.AddListener(nineteensupertackle_);
 
-        Button tskTwenty = supertackle_twenty.GetComponent<Button>();
-        tskTwenty.onClick.AddListener(twentysupertackle_);
+        supertackle_twenty.onClick.AddListener(twentysupertackle_);
 
-        Button tskTwentyOne = supertackle_twentyone.GetComponent<Button>();
-        tskTwentyOne.onClick.AddListener(twentyonesupertackle_);
+        supertackle_twentyone.onClick.AddListener(twentyonesupertackle_);
 
-        Button tskTwentyTwo = supertackle_twentytwo.GetComponent<Button>();
-        tskTwentyTwo.onClick.AddListener(twentytwosupertackle_);
+        supertackle_twentytwo.onClick.AddListener(twentytwosupertackle_);
 
-        Button tskTwentyThree = supertackle_twentythree.GetComponent<Button>();
-        tskTwentyThree.onClick.AddListener(twentythreesupertackle_);
+        supertackle_twentythree.onClick.AddListener(twentythreesupertackle_);
 
-        Button tskTwentyFour = supertackle_twentyfour.GetComponent<Button>();
-        tskTwentyFour.onClick.AddListener(twentyfoursupertackle_);
+        supertackle_twentyfour.onClick.AddListener(twentyfoursupertackle_);
 
-        Button tskTwentyFive = supertackle_twentyfive.GetComponent<Button>();
-        tskTwentyFive.onClick.AddListener(twentyfivesupertackle_);
+        supertackle_twentyfive.onClick.AddListener(twentyfivesupertackle_);
 
-        Button tskTwentySix = supertackle_twentysix.GetComponent<Button>();
-        tskTwentySix.onClick.AddListener(twentysixsupertackle_);
+        supertackle_twentysix.onClick.AddListener(twentysixsupertackle_);
 
-        Button tskTwentySeven = supertackle_twentyseven.GetComponent<Button>();
-        tskTwentySeven.onClick.AddListener(twentysevensupertackle_);
+        supertackle_twentyseven.onClick.AddListener(twentysevensupertackle_);
 
-        Button tskTwentyEight = supertackle_twentyeight.GetComponent<Button>();
-        tskTwentyEight.onClick.AddListener(twentyeightsupertackle_);
+        supertackle_twentyeight.onClick.AddListener(twentyeightsupertackle_);
 
-        Button tskTwentyNine = supertackle_twentynine.GetComponent<Button>();
-        tskTwentyNine.onClick.AddListener(twentyninesupertackle_);
+        supertackle_twentynine.onClick.AddListener(twentyninesupertackle_);
 
-        // From here the local names run one ahead of the card they hold: tskthirtyOne holds the
-        // card thirty button, and so on up to tfiftyThree holding fiftytwo. The field and handler
-        // named on each pair still match, and those are what decide the wiring.
-        Button tskthirtyOne = supertackle_thirty.GetComponent<Button>();
-        tskthirtyOne.onClick.AddListener(thirtysupertackle_);
+        supertackle_thirty.onClick.AddListener(thirtysupertackle_);
 
-        Button tskthirtyTwo = supertackle_thirtyone.GetComponent<Button>();
-        tskthirtyTwo.onClick.AddListener(thirtyonesupertackle_);
+        supertackle_thirtyone.onClick.AddListener(thirtyonesupertackle_);
 
-        Button tskthirtyThree = supertackle_thirtytwo.GetComponent<Button>();
-        tskthirtyThree.onClick.AddListener(thirtytwosupertackle_);
+        supertackle_thirtytwo.onClick.AddListener(thirtytwosupertackle_);
 
-        Button tskthirtyFour = supertackle_thirtythree.GetComponent<Button>();
-        tskthirtyFour.onClick.AddListener(thirtythreesupertackle_);
+        supertackle_thirtythree.onClick.AddListener(thirtythreesupertackle_);
 
-        Button tskthirtyFive = supertackle_thirtyfour.GetComponent<Button>();
-        tskthirtyFive.onClick.AddListener(thirtyfoursupertackle_);
+        supertackle_thirtyfour.onClick.AddListener(thirtyfoursupertackle_);
 
-        Button tskthirtySix = supertackle_thirtyfive.GetComponent<Button>();
-        tskthirtySix.onClick.AddListener(thirtyfivesupertackle_);
+        supertackle_thirtyfive.onClick.AddListener(thirtyfivesupertackle_);
 
-        Button tskthirtySeven = supertackle_thirtysix.GetComponent<Button>();
-        tskthirtySeven.onClick.AddListener(thirtysixsupertackle_);
+        supertackle_thirtysix.onClick.AddListener(thirtysixsupertackle_);
 
-        Button tskthirtyEight = supertackle_thirtyseven.GetComponent<Button>();
-        tskthirtyEight.onClick.AddListener(thirtysevensupertackle_);
+        supertackle_thirtyseven.onClick.AddListener(thirtysevensupertackle_);
 
-        Button tskthirtyNine = supertackle_thirtyeight.GetComponent<Button>();
-        tskthirtyNine.onClick.AddListener(thirtyeightsupertackle_);
+        supertackle_thirtyeight.onClick.AddListener(thirtyeightsupertackle_);
 
-        Button tskfourty = supertackle_thirtynine.GetComponent<Button>();
-        tskfourty.onClick.AddListener(thirtyninesupertackle_);
+        supertackle_thirtynine.onClick.AddListener(thirtyninesupertackle_);
 
-        Button tskfourtyOne = supertackle_fourty.GetComponent<Button>();
-        tskfourtyOne.onClick.AddListener(fourtysupertackle_);
+        supertackle_fourty.onClick.AddListener(fourtysupertackle_);
 
-        Button tskfourtyTwo = supertackle_fourtyone.GetComponent<Button>();
-        tskfourtyTwo.onClick.AddListener(fourtyonesupertackle_);
+        supertackle_fourtyone.onClick.AddListener(fourtyonesupertackle_);
 
-        Button tskfourtyThree = supertackle_fourtytwo.GetComponent<Button>();
-        tskfourtyThree.onClick.AddListener(fourtytwosupertackle_);
+        supertackle_fourtytwo.onClick.AddListener(fourtytwosupertackle_);
 
-        Button tskfourtyFour = supertackle_fourtythree.GetComponent<Button>();
-        tskfourtyFour.onClick.AddListener(fourtythreesupertackle_);
+        supertackle_fourtythree.onClick.AddListener(fourtythreesupertackle_);
 
-        Button tskfourtyFive = supertackle_fourtyfour.GetComponent<Button>();
-        tskfourtyFive.onClick.AddListener(fourtyfoursupertackle_);
+        supertackle_fourtyfour.onClick.AddListener(fourtyfoursupertackle_);
 
-        Button tskfourtySix = supertackle_fourtyfive.GetComponent<Button>();
-        tskfourtySix.onClick.AddListener(fourtyfivesupertackle_);
+        supertackle_fourtyfive.onClick.AddListener(fourtyfivesupertackle_);
 
-        Button tskfourtySeven = supertackle_fourtysix.GetComponent<Button>();
-        tskfourtySeven.onClick.AddListener(fourtysixsupertackle_);
+        supertackle_fourtysix.onClick.AddListener(fourtysixsupertackle_);
 
-        Button tskfourtyEight = supertackle_fourtyseven.GetComponent<Button>();
-        tskfourtyEight.onClick.AddListener(fourtysevensupertackle_);
+        supertackle_fourtyseven.onClick.AddListener(fourtysevensupertackle_);
 
-        Button tskfourtyNine = supertackle_fourtyeight.GetComponent<Button>();
-        tskfourtyNine.onClick.AddListener(fourtyeightsupertackle_);
+        supertackle_fourtyeight.onClick.AddListener(fourtyeightsupertackle_);
 
-        Button tfifty = supertackle_fourtynine.GetComponent<Button>();
-        tfifty.onClick.AddListener(fourtyninesupertackle_);
+        supertackle_fourtynine.onClick.AddListener(fourtyninesupertackle_);
 
-        Button tfiftyOne = supertackle_fifty.GetComponent<Button>();
-        tfiftyOne.onClick.AddListener(fiftysupertackle_);
+        supertackle_fifty.onClick.AddListener(fiftysupertackle_);
 
-        Button tfiftyTwo = supertackle_fiftyone.GetComponent<Button>();
-        tfiftyTwo.onClick.AddListener(fiftyonesupertackle_);
+        supertackle_fiftyone.onClick.AddListener(fiftyonesupertackle_);
 
-        Button tfiftyThree = supertackle_fiftytwo.GetComponent<Button>();
-        tfiftyThree.onClick.AddListener(fiftytwosupertackle_);
+        supertackle_fiftytwo.onClick.AddListener(fiftytwosupertackle_);
     }
     /// <summary>
     /// The order of the three phases matters. First a pending green or red result is painted. Then

@@ -103,162 +103,110 @@ public class SuperTenWin : MonoBehaviour
         // Each button gets exactly one listener to its own handler, added once in Start. Adding
         // listeners again elsewhere would run a handler twice per tap. If a field is left
         // unassigned in the Inspector, this line throws, and no later button in Start gets wired.
-        Button onesupertenrestart = superten_one.GetComponent<Button>();
-        onesupertenrestart.onClick.AddListener(onesuperten_);
+        superten_one.onClick.AddListener(onesuperten_);
 
-        Button twosupertenrestart = superten_two.GetComponent<Button>();
-        twosupertenrestart.onClick.AddListener(twosuperten_);
+        superten_two.onClick.AddListener(twosuperten_);
         
-        Button threesupertenrestart = superten_three.GetComponent<Button>();
-        threesupertenrestart.onClick.AddListener(threesuperten_);
+        superten_three.onClick.AddListener(threesuperten_);
         
 
-        Button foursupertenrestart = superten_four.GetComponent<Button>();
-        foursupertenrestart.onClick.AddListener(foursuperten_);
+        superten_four.onClick.AddListener(foursuperten_);
         
-        Button fivesupertenrestart = superten_five.GetComponent<Button>();
-        fivesupertenrestart.onClick.AddListener(fivesuperten_);
+        superten_five.onClick.AddListener(fivesuperten_);
         
-        Button sixsupertenrestart = superten_six.GetComponent<Button>();
-        sixsupertenrestart.onClick.AddListener(sixsuperten_);
+        superten_six.onClick.AddListener(sixsuperten_);
         
-        Button sevensupertenrestart = superten_seven.GetComponent<Button>();
-        sevensupertenrestart.onClick.AddListener(sevensuperten_);
+        superten_seven.onClick.AddListener(sevensuperten_);
 
-        Button eightsupertenrestart = superten_eight.GetComponent<Button>();
-        eightsupertenrestart.onClick.AddListener(eightsuperten_);
+        superten_eight.onClick.AddListener(eightsuperten_);
         
-        Button ninesupertenrestart = superten_nine.GetComponent<Button>();
-        ninesupertenrestart.onClick.AddListener(ninesuperten_);
+        superten_nine.onClick.AddListener(ninesuperten_);
         
-        Button tensupertenrestart = superten_ten.GetComponent<Button>();
-        tensupertenrestart.onClick.AddListener(tensuperten_);
+        superten_ten.onClick.AddListener(tensuperten_);
         
-        Button elevensupertenrestart = superten_eleven.GetComponent<Button>();
-        elevensupertenrestart.onClick.AddListener(elevensuperten_);
+        superten_eleven.onClick.AddListener(elevensuperten_);
         
-        Button twelvesupertenrestart = superten_twelve.GetComponent<Button>();
-        twelvesupertenrestart.onClick.AddListener(twelvesuperten_);
+        superten_twelve.onClick.AddListener(twelvesuperten_);
         
-        Button thirteensupertenrestart = superten_thirteen.GetComponent<Button>();
-        thirteensupertenrestart.onClick.AddListener(thirteensuperten_);
+        superten_thirteen.onClick.AddListener(thirteensuperten_);
         
-        Button fourteensupertenrestart = superten_fourteen.GetComponent<Button>();
-        fourteensupertenrestart.onClick.AddListener(fourteensuperten_);
+        superten_fourteen.onClick.AddListener(fourteensuperten_);
         
-        Button fifteensupertenrestart = superten_fifteen.GetComponent<Button>();
-        fifteensupertenrestart.onClick.AddListener(fifteensuperten_);
+        superten_fifteen.onClick.AddListener(fifteensuperten_);
         
-        Button sixteensupertenrestart = superten_sixteen.GetComponent<Button>();
-        sixteensupertenrestart.onClick.AddListener(sixteensuperten_);
+        superten_sixteen.onClick.AddListener(sixteensuperten_);
         
-        Button seventeensupertenrestart = superten_seventeen.GetComponent<Button>();
-        seventeensupertenrestart.onClick.AddListener(seventeensuperten_);
+        superten_seventeen.onClick.AddListener(seventeensuperten_);
         
-        Button eighteensupertenrestart = superten_eighteen.GetComponent<Button>();
-        eighteensupertenrestart.onClick.AddListener(eighteensuperten_);
+        superten_eighteen.onClick.AddListener(eighteensuperten_);
         
-        Button ninteensupertenrestart = superten_nineteen.GetComponent<Button>();
-        ninteensupertenrestart.onClick.AddListener(nineteensuperten_);
+        superten_nineteen.onClick.AddListener(nineteensuperten_);
         
-        Button twentysupertenrestart = superten_twenty.GetComponent<Button>();
-        twentysupertenrestart.onClick.AddListener(twentysuperten_);
+        superten_twenty.onClick.AddListener(twentysuperten_);
         
-        Button twentyonesupertenrestart = superten_twentyone.GetComponent<Button>();
-        twentyonesupertenrestart.onClick.AddListener(twentyonesuperten_);
+        superten_twentyone.onClick.AddListener(twentyonesuperten_);
         
-        Button twentytwosupertenrestart = superten_twentytwo.GetComponent<Button>();
-        twentytwosupertenrestart.onClick.AddListener(twentytwosuperten_);
+        superten_twentytwo.onClick.AddListener(twentytwosuperten_);
         
-        Button twentythreesupertenrestart = superten_twentythree.GetComponent<Button>();
-        twentythreesupertenrestart.onClick.AddListener(twentythreesuperten_);
+        superten_twentythree.onClick.AddListener(twentythreesuperten_);
         
-        Button twentyfoursupertenrestart = superten_twentyfour.GetComponent<Button>();
-        twentyfoursupertenrestart.onClick.AddListener(twentyfoursuperten_);
+        superten_twentyfour.onClick.AddListener(twentyfoursuperten_);
         
-        Button twentyfivesupertenrestart = superten_twentyfive.GetComponent<Button>();
-        twentyfivesupertenrestart.onClick.AddListener(twentyfivesuperten_);
+        superten_twentyfive.onClick.AddListener(twentyfivesuperten_);
         
-        Button twentysixsupertenrestart = superten_twentysix.GetComponent<Button>();
-        twentysixsupertenrestart.onClick.AddListener(twentysixsuperten_);
+        superten_twentysix.onClick.AddListener(twentysixsuperten_);
         
-        Button twentysevensupertenrestart = superten_twentyseven.GetComponent<Button>();
-        twentysevensupertenrestart.onClick.AddListener(twentysevensuperten_);
+        superten_twentyseven.onClick.AddListener(twentysevensuperten_);
         
-        Button twentyeightsupertenrestart = superten_twentyeight.GetComponent<Button>();
-        twentyeightsupertenrestart.onClick.AddListener(twentyeightsuperten_);
+        superten_twentyeight.onClick.AddListener(twentyeightsuperten_);
         
-        Button twentyninesupertenrestart = superten_twentynine.GetComponent<Button>();
-        twentyninesupertenrestart.onClick.AddListener(twentyninesuperten_);
+        superten_twentynine.onClick.AddListener(twentyninesuperten_);
         
-        Button thirtysupertenrestart = superten_thirty.GetComponent<Button>();
-        thirtysupertenrestart.onClick.AddListener(thirtysuperten_);
+        superten_thirty.onClick.AddListener(thirtysuperten_);
         
-        Button thirtyonesupertenrestart = superten_thirtyone.GetComponent<Button>();
-        thirtyonesupertenrestart.onClick.AddListener(thirtyonesuperten_);
+        superten_thirtyone.onClick.AddListener(thirtyonesuperten_);
         
-        Button thirtytwosupertenrestart = superten_thirtytwo.GetComponent<Button>();
-        thirtytwosupertenrestart.onClick.AddListener(thirtytwosuperten_);
+        superten_thirtytwo.onClick.AddListener(thirtytwosuperten_);
         
-        Button thirtythreesupertenrestart = superten_thirtythree.GetComponent<Button>();
-        thirtythreesupertenrestart.onClick.AddListener(thirtythreesuperten_);
+        superten_thirtythree.onClick.AddListener(thirtythreesuperten_);
         
-        Button thirtyfoursupertenrestart = superten_thirtyfour.GetComponent<Button>();
-        thirtyfoursupertenrestart.onClick.AddListener(thirtyfoursuperten_);
+        superten_thirtyfour.onClick.AddListener(thirtyfoursuperten_);
         
-        Button thirtyfivesupertenrestart = superten_thirtyfive.GetComponent<Button>();
-        thirtyfivesupertenrestart.onClick.AddListener(thirtyfivesuperten_);
+        superten_thirtyfive.onClick.AddListener(thirtyfivesuperten_);
         
-        Button thirtysixsupertenrestart = superten_thirtysix.GetComponent<Button>();
-        thirtysixsupertenrestart.onClick.AddListener(thirtysixsuperten_);
+        superten_thirtysix.onClick.AddListener(thirtysixsuperten_);
         
-        Button thirtysevensupertenrestart = superten_thirtyseven.GetComponent<Button>();
-        thirtysevensupertenrestart.onClick.AddListener(thirtysevensuperten_);
+        superten_thirtyseven.onClick.AddListener(thirtysevensuperten_);
         
-        Button thirtyeightsupertenrestart = superten_thirtyeight.GetComponent<Button>();
-        thirtyeightsupertenrestart.onClick.AddListener(thirtyeightsuperten_);
+        superten_thirtyeight.onClick.AddListener(thirtyeightsuperten_);
         
-        Button thirtyninesupertenrestart = superten_thirtynine.GetComponent<Button>();
-        thirtyninesupertenrestart.onClick.AddListener(thirtyninesuperten_);
+        superten_thirtynine.onClick.AddListener(thirtyninesuperten_);
         
-        Button fourtysupertenrestart = superten_fourty.GetComponent<Button>();
-        fourtysupertenrestart.onClick.AddListener(fourtysuperten_);
+        superten_fourty.onClick.AddListener(fourtysuperten_);
         
-        Button fourtyonesupertenrestart = superten_fourtyone.GetComponent<Button>();
-        fourtyonesupertenrestart.onClick.AddListener(fourtyonesuperten_);
+        superten_fourtyone.onClick.AddListener(fourtyonesuperten_);
         
-        Button fourtytwosupertenrestart = superten_fourtytwo.GetComponent<Button>();
-        fourtytwosupertenrestart.onClick.AddListener(fourtytwosuperten_);
+        superten_fourtytwo.onClick.AddListener(fourtytwosuperten_);
         
-        Button fourtythreesupertenrestart = superten_fourtythree.GetComponent<Button>();
-        fourtythreesupertenrestart.onClick.AddListener(fourtythreesuperten_);
+        superten_fourtythree.onClick.AddListener(fourtythreesuperten_);
         
-        Button fourtyfoursupertenrestart = superten_fourtyfour.GetComponent<Button>();
-        fourtyfoursupertenrestart.onClick.AddListener(fourtyfoursuperten_);
+        superten_fourtyfour.onClick.AddListener(fourtyfoursuperten_);
         
-        Button fourtyfivesupertenrestart = superten_fourtyfive.GetComponent<Button>();
-        fourtyfivesupertenrestart.onClick.AddListener(fourtyfivesuperten_);
+        superten_fourtyfive.onClick.AddListener(fourtyfivesuperten_);
         
-        Button fourtysixsupertenrestart = superten_fourtysix.GetComponent<Button>();
-        fourtysixsupertenrestart.onClick.AddListener(fourtysixsuperten_);
+        superten_fourtysix.onClick.AddListener(fourtysixsuperten_);
         
-        Button fourtysevensupertenrestart = superten_fourtyseven.GetComponent<Button>();
-        fourtysevensupertenrestart.onClick.AddListener(fourtysevensuperten_);
+        superten_fourtyseven.onClick.AddListener(fourtysevensuperten_);
         
-        Button fourtyeightsupertenrestart = superten_fourtyeight.GetComponent<Button>();
-        fourtyeightsupertenrestart.onClick.AddListener(fourtyeightsuperten_);
+        superten_fourtyeight.onClick.AddListener(fourtyeightsuperten_);
         
-        Button fourtyninesupertenrestart = superten_fourtynine.GetComponent<Button>();
-        fourtyninesupertenrestart.onClick.AddListener(fourtyninesuperten_);
+        superten_fourtynine.onClick.AddListener(fourtyninesuperten_);
         
-        Button fiftysupertenrestart = superten_fifty.GetComponent<Button>();
-        fiftysupertenrestart.onClick.AddListener(fiftysuperten_);
+        superten_fifty.onClick.AddListener(fiftysuperten_);
         
-        Button fiftyonesupertenrestart = superten_fiftyone.GetComponent<Button>();
-        fiftyonesupertenrestart.onClick.AddListener(fiftyonesuperten_);
+        superten_fiftyone.onClick.AddListener(fiftyonesuperten_);
         
-        Button fiftytwosupertenrestart = superten_fiftytwo.GetComponent<Button>();
-        fiftytwosupertenrestart.onClick.AddListener(fiftytwosuperten_);
+        superten_fiftytwo.onClick.AddListener(fiftytwosuperten_);
         
      }
 

@@ -37,165 +37,112 @@ public class TotalRaidWin : MonoBehaviour
 	// Use this for initialization
 	void Start ()
 	{
-		// GetComponent<Button> on a Button field returns a Button on the same object. Each card
-		// gets exactly one listener, because Start runs once per component instance.
-		Button onbutton = totalraid_one.GetComponent<Button> ();
+		// Each card gets exactly one listener, because Start runs once per component instance.
 		// Card n must be wired to the handler for card n. Each handler writes that card's own
 		// owncard number and score.
-		onbutton.onClick.AddListener (onetotalraid_);
+		totalraid_one.onClick.AddListener (onetotalraid_);
 		
-		Button twbutton = totalraid_two.GetComponent<Button> ();
-		twbutton.onClick.AddListener (twototalraid_);
+		totalraid_two.onClick.AddListener (twototalraid_);
 		
-		Button thbutton = totalraid_three.GetComponent<Button> ();
-		thbutton.onClick.AddListener (threetotalraid_);
+		totalraid_three.onClick.AddListener (threetotalraid_);
 		
-		Button fobutton = totalraid_four.GetComponent<Button> ();
-		fobutton.onClick.AddListener (fourtotalraid_);
+		totalraid_four.onClick.AddListener (fourtotalraid_);
 		
-		Button fibutton = totalraid_five.GetComponent<Button> ();
-		fibutton.onClick.AddListener (fivetotalraid_);
+		totalraid_five.onClick.AddListener (fivetotalraid_);
 		
-		Button sibutton = totalraid_six.GetComponent<Button> ();
-		sibutton.onClick.AddListener (sixtotalraid_);
+		totalraid_six.onClick.AddListener (sixtotalraid_);
 		
-		Button svbutton = totalraid_seven.GetComponent<Button> ();
-		svbutton.onClick.AddListener (seventotalraid_);
+		totalraid_seven.onClick.AddListener (seventotalraid_);
 		
-		Button eibutton = totalraid_eight.GetComponent<Button> ();
-		eibutton.onClick.AddListener (eighttotalraid_);
+		totalraid_eight.onClick.AddListener (eighttotalraid_);
 		
-		Button nibutton = totalraid_nine.GetComponent<Button> ();
-		nibutton.onClick.AddListener (ninetotalraid_);
+		totalraid_nine.onClick.AddListener (ninetotalraid_);
 		
-		Button tebutton = totalraid_ten.GetComponent<Button> ();
-		tebutton.onClick.AddListener (tentotalraid_);
+		totalraid_ten.onClick.AddListener (tentotalraid_);
 		
-		Button elbutton = totalraid_eleven.GetComponent<Button> ();
-		elbutton.onClick.AddListener (eleventotalraid_);
+		totalraid_eleven.onClick.AddListener (eleventotalraid_);
 		
-		Button twlbutton = totalraid_twelve.GetComponent<Button> ();
-		twlbutton.onClick.AddListener (twelvetotalraid_);
+		totalraid_twelve.onClick.AddListener (twelvetotalraid_);
 		
-		Button thibutton = totalraid_thirteen.GetComponent<Button> ();
-		thibutton.onClick.AddListener (thirteentotalraid_);
+		totalraid_thirteen.onClick.AddListener (thirteentotalraid_);
 		
-		Button fobugn = totalraid_fourteen.GetComponent<Button> ();
-		fobugn.onClick.AddListener (fourteentotalraid_);
+		totalraid_fourteen.onClick.AddListener (fourteentotalraid_);
 		
-		Button fifbgtn = totalraid_fifteen.GetComponent<Button> ();
-		fifbgtn.onClick.AddListener (fifteentotalraid_);
+		totalraid_fifteen.onClick.AddListener (fifteentotalraid_);
 		
-		Button sibgtn = totalraid_sixteen.GetComponent<Button> ();
-		sibgtn.onClick.AddListener (sixteentotalraid_);
+		totalraid_sixteen.onClick.AddListener (sixteentotalraid_);
 		
-		Button sebgtn = totalraid_seventeen.GetComponent<Button> ();
-		sebgtn.onClick.AddListener (seventeentotalraid_);
+		totalraid_seventeen.onClick.AddListener (seventeentotalraid_);
 		
-		Button eibgtn = totalraid_eighteen.GetComponent<Button> ();
-		eibgtn.onClick.AddListener (eighteentotalraid_);
+		totalraid_eighteen.onClick.AddListener (eighteentotalraid_);
 		
-		Button nibgtn = totalraid_nineteen.GetComponent<Button> ();
-		nibgtn.onClick.AddListener (nineteentotalraid_);
+		totalraid_nineteen.onClick.AddListener (nineteentotalraid_);
 		
-		Button twbgtn = totalraid_twenty.GetComponent<Button> ();
-		twbgtn.onClick.AddListener (twentytotalraid_);
+		totalraid_twenty.onClick.AddListener (twentytotalraid_);
 		
-		Button twobtn = totalraid_twentyone.GetComponent<Button> ();
-		twobtn.onClick.AddListener (twentyonetotalraid_);
+		totalraid_twentyone.onClick.AddListener (twentyonetotalraid_);
 		
-		Button twtbtn = totalraid_twentytwo.GetComponent<Button> ();
-		twtbtn.onClick.AddListener (twentytwototalraid_);
+		totalraid_twentytwo.onClick.AddListener (twentytwototalraid_);
 		
-		Button twtobtn = totalraid_twentythree.GetComponent<Button> ();
-		twtobtn.onClick.AddListener (twentythreetotalraid_);
+		totalraid_twentythree.onClick.AddListener (twentythreetotalraid_);
 		
-		Button twfbtn = totalraid_twentyfour.GetComponent<Button> ();
-		twfbtn.onClick.AddListener (twentyfourtotalraid_);
+		totalraid_twentyfour.onClick.AddListener (twentyfourtotalraid_);
 		
-		Button twfibtn = totalraid_twentyfive.GetComponent<Button> ();
-		twfibtn.onClick.AddListener (twentyfivetotalraid_);
+		totalraid_twentyfive.onClick.AddListener (twentyfivetotalraid_);
 		
-		Button twsibtn = totalraid_twentysix.GetComponent<Button> ();
-		twsibtn.onClick.AddListener (twentysixtotalraid_);
+		totalraid_twentysix.onClick.AddListener (twentysixtotalraid_);
 		
-		Button twsebtn = totalraid_twentyseven.GetComponent<Button> ();
-		twsebtn.onClick.AddListener (twentyseventotalraid_);
+		totalraid_twentyseven.onClick.AddListener (twentyseventotalraid_);
 		
-		Button twebtn = totalraid_twentyeight.GetComponent<Button> ();
-		twebtn.onClick.AddListener (twentyeighttotalraid_);
+		totalraid_twentyeight.onClick.AddListener (twentyeighttotalraid_);
 		
-		Button twnbtn = totalraid_twentynine.GetComponent<Button> ();
-		twnbtn.onClick.AddListener (twentyninetotalraid_);
+		totalraid_twentynine.onClick.AddListener (twentyninetotalraid_);
 		
-		Button thbtn = totalraid_thirty.GetComponent<Button> ();
-		thbtn.onClick.AddListener (thirtytotalraid_);
+		totalraid_thirty.onClick.AddListener (thirtytotalraid_);
 		
-		Button thobtn = totalraid_thirtyone.GetComponent<Button> ();
-		thobtn.onClick.AddListener (thirtyonetotalraid_);
+		totalraid_thirtyone.onClick.AddListener (thirtyonetotalraid_);
 		
-		Button ththbtn = totalraid_thirtytwo.GetComponent<Button> ();
-		ththbtn.onClick.AddListener (thirtytwototalraid_);
+		totalraid_thirtytwo.onClick.AddListener (thirtytwototalraid_);
 		
-		Button thtbtn = totalraid_thirtythree.GetComponent<Button> ();
-		thtbtn.onClick.AddListener (thirtythreetotalraid_);
+		totalraid_thirtythree.onClick.AddListener (thirtythreetotalraid_);
 		
-		Button thfbtn = totalraid_thirtyfour.GetComponent<Button> ();
-		thfbtn.onClick.AddListener (thirtyfourtotalraid_);
+		totalraid_thirtyfour.onClick.AddListener (thirtyfourtotalraid_);
 		
-		Button thfibtn = totalraid_thirtyfive.GetComponent<Button> ();
-		thfibtn.onClick.AddListener (thirtyfivetotalraid_);
+		totalraid_thirtyfive.onClick.AddListener (thirtyfivetotalraid_);
 		
-		Button thsibtn = totalraid_thirtysix.GetComponent<Button> ();
-		thsibtn.onClick.AddListener (thirtysixtotalraid_);
+		totalraid_thirtysix.onClick.AddListener (thirtysixtotalraid_);
 		
-		Button thsebtn = totalraid_thirtyseven.GetComponent<Button> ();
-		thsebtn.onClick.AddListener (thirtyseventotalraid_);
+		totalraid_thirtyseven.onClick.AddListener (thirtyseventotalraid_);
 		
-		Button thebtn = totalraid_thirtyeight.GetComponent<Button> ();
-		thebtn.onClick.AddListener (thirtyeighttotalraid_);
+		totalraid_thirtyeight.onClick.AddListener (thirtyeighttotalraid_);
 		
-		Button thnbtn = totalraid_thirtynine.GetComponent<Button> ();
-		thnbtn.onClick.AddListener (thirtyninetotalraid_);
+		totalraid_thirtynine.onClick.AddListener (thirtyninetotalraid_);
 		
-		Button fobtn = totalraid_fourty.GetComponent<Button> ();
-		fobtn.onClick.AddListener (fourtytotalraid_);
+		totalraid_fourty.onClick.AddListener (fourtytotalraid_);
 		
-		Button foobtn = totalraid_fourtyone.GetComponent<Button> ();
-		foobtn.onClick.AddListener (fourtyonetotalraid_);
+		totalraid_fourtyone.onClick.AddListener (fourtyonetotalraid_);
 		
-		Button fofbtn = totalraid_fourtytwo.GetComponent<Button> ();
-		fofbtn.onClick.AddListener (fourtytwototalraid_);
+		totalraid_fourtytwo.onClick.AddListener (fourtytwototalraid_);
 		
-		Button fofobtn = totalraid_fourtythree.GetComponent<Button> ();
-		fofobtn.onClick.AddListener (fourtythreetotalraid_);
+		totalraid_fourtythree.onClick.AddListener (fourtythreetotalraid_);
 		
-		Button fofbbtn = totalraid_fourtyfour.GetComponent<Button> ();
-		fofbbtn.onClick.AddListener (fourtyfourtotalraid_);
+		totalraid_fourtyfour.onClick.AddListener (fourtyfourtotalraid_);
 		
-		Button fofibtn = totalraid_fourtyfive.GetComponent<Button> ();
-		fofibtn.onClick.AddListener (fourtyfivetotalraid_);
+		totalraid_fourtyfive.onClick.AddListener (fourtyfivetotalraid_);
 		
-		Button fofsibtn = totalraid_fourtysix.GetComponent<Button> ();
-		fofsibtn.onClick.AddListener (fourtysixtotalraid_);
+		totalraid_fourtysix.onClick.AddListener (fourtysixtotalraid_);
 		
-		Button fofsebtn = totalraid_fourtyseven.GetComponent<Button> ();
-		fofsebtn.onClick.AddListener (fourtyseventotalraid_);
+		totalraid_fourtyseven.onClick.AddListener (fourtyseventotalraid_);
 		
-		Button fofebtn = totalraid_fourtyeight.GetComponent<Button> ();
-		fofebtn.onClick.AddListener (fourtyeighttotalraid_);
+		totalraid_fourtyeight.onClick.AddListener (fourtyeighttotalraid_);
 		
-		Button fofnbtn = totalraid_fourtynine.GetComponent<Button> ();
-		fofnbtn.onClick.AddListener (fourtyninetotalraid_);
+		totalraid_fourtynine.onClick.AddListener (fourtyninetotalraid_);
 		
-		Button fifbtn = totalraid_fifty.GetComponent<Button> ();
-		fifbtn.onClick.AddListener (fiftytotalraid_);
+		totalraid_fifty.onClick.AddListener (fiftytotalraid_);
 		
-		Button fifobtn = totalraid_fiftyone.GetComponent<Button> ();
-		fifobtn.onClick.AddListener (fiftyonetotalraid_);
+		totalraid_fiftyone.onClick.AddListener (fiftyonetotalraid_);
 		
-		Button fiftbtn = totalraid_fiftytwo.GetComponent<Button> ();
-		fiftbtn.onClick.AddListener (fiftytwototalraid_);
+		totalraid_fiftytwo.onClick.AddListener (fiftytwototalraid_);
 	}
 	
 	// Update is called once per frame

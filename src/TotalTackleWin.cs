@@ -94,166 +94,114 @@ public class TotalTackleWin : MonoBehaviour {
 	void Start()
 	{
 		//first column list
-		Button btnColorRed = totaltackle_one.GetComponent<Button>();
 		// Listeners are added once, in Start. If a handler were added here a second time, one
 		// click would run it twice and repeat every write and state change.
-		btnColorRed.onClick.AddListener(onetotaltackle_);
+		totaltackle_one.onClick.AddListener(onetotaltackle_);
 
-		Button btnColorRed1 = totaltackle_two.GetComponent<Button>();
-		btnColorRed1.onClick.AddListener(twototaltackle_);
+		totaltackle_two.onClick.AddListener(twototaltackle_);
 
-		Button btnColorRed2 = totaltackle_three.GetComponent<Button>();
-		btnColorRed2.onClick.AddListener(threetotaltackle_);
+		totaltackle_three.onClick.AddListener(threetotaltackle_);
 
-		Button btnColorRed3 = totaltackle_four.GetComponent<Button>();
-		btnColorRed3.onClick.AddListener(fourtotaltackle_);
+		totaltackle_four.onClick.AddListener(fourtotaltackle_);
 
-		Button btnColorRed4 = totaltackle_five.GetComponent<Button>();
-		btnColorRed4.onClick.AddListener(fivetotaltackle_);
+		totaltackle_five.onClick.AddListener(fivetotaltackle_);
 
-		Button btnColorRed5 = totaltackle_six.GetComponent<Button>();
-		btnColorRed5.onClick.AddListener(sixtotaltackle_);
+		totaltackle_six.onClick.AddListener(sixtotaltackle_);
 
-		Button btnColorRed6 = totaltackle_seven.GetComponent<Button>();
-		btnColorRed6.onClick.AddListener(seventotaltackle_);
+		totaltackle_seven.onClick.AddListener(seventotaltackle_);
 
-		Button btnColorRed7 = totaltackle_eight.GetComponent<Button>();
-		btnColorRed7.onClick.AddListener(eighttotaltackle_);
+		totaltackle_eight.onClick.AddListener(eighttotaltackle_);
 
-		Button btnColorRed8 = totaltackle_nine.GetComponent<Button>();
-		btnColorRed8.onClick.AddListener(ninetotaltackle_);
+		totaltackle_nine.onClick.AddListener(ninetotaltackle_);
 
-		Button btnColorRed9 = totaltackle_ten.GetComponent<Button>();
-		btnColorRed9.onClick.AddListener(tentotaltackle_);
+		totaltackle_ten.onClick.AddListener(tentotaltackle_);
 
-		Button btnColorRed10 = totaltackle_eleven.GetComponent<Button>();
-		btnColorRed10.onClick.AddListener(eleventotaltackle_);
+		totaltackle_eleven.onClick.AddListener(eleventotaltackle_);
 
-		Button btnColorRed11 = totaltackle_twelve.GetComponent<Button>();
-		btnColorRed11.onClick.AddListener(twelvetotaltackle_);
+		totaltackle_twelve.onClick.AddListener(twelvetotaltackle_);
 
-		Button btnColorRed12 = totaltackle_thirteen.GetComponent<Button>();
-		btnColorRed12.onClick.AddListener(thirteentotaltackle_);
+		totaltackle_thirteen.onClick.AddListener(thirteentotaltackle_);
 
-		Button btnColorRed13 = totaltackle_fourteen.GetComponent<Button>();
-		btnColorRed13.onClick.AddListener(fourteentotaltackle_);
+		totaltackle_fourteen.onClick.AddListener(fourteentotaltackle_);
 
 		//second column list
-		Button btnColorRed14 = totaltackle_fifteen.GetComponent<Button>();
 		// The second block wires cards 15 to 52. The same handler name must go with the field of
 		// the same number, or a click would store another card's value and owncard.
-		btnColorRed14.onClick.AddListener(fifteentotaltackle_);
+		totaltackle_fifteen.onClick.AddListener(fifteentotaltackle_);
 
-		Button btnColorRed15 = totaltackle_sixteen.GetComponent<Button>();
-		btnColorRed15.onClick.AddListener(sixteentotaltackle_);
+		totaltackle_sixteen.onClick.AddListener(sixteentotaltackle_);
 
-		Button btnColorRed16 = totaltackle_seventeen.GetComponent<Button>();
-		btnColorRed16.onClick.AddListener(seventeentotaltackle_);
+		totaltackle_seventeen.onClick.AddListener(seventeentotaltackle_);
 
-		Button btnColorRed17 = totaltackle_eighteen.GetComponent<Button>();
-		btnColorRed17.onClick.AddListener(eighteentotaltackle_);
+		totaltackle_eighteen.onClick.AddListener(eighteentotaltackle_);
 
-		Button btnColorRed18 = totaltackle_nineteen.GetComponent<Button>();
-		btnColorRed18.onClick.AddListener(nineteentotaltackle_);
+		totaltackle_nineteen.onClick.AddListener(nineteentotaltackle_);
 
-		Button btnColorRed19 = totaltackle_twenty.GetComponent<Button>();
-		btnColorRed19.onClick.AddListener(twentytotaltackle_);
+		totaltackle_twenty.onClick.AddListener(twentytotaltackle_);
 
-		Button btnColorRed20 = totaltackle_twentyone.GetComponent<Button>();
-		btnColorRed20.onClick.AddListener(twentyonetotaltackle_);
+		totaltackle_twentyone.onClick.AddListener(twentyonetotaltackle_);
 
-		Button btnColorRed21 = totaltackle_twentytwo.GetComponent<Button>();
-		btnColorRed21.onClick.AddListener(twentytwototaltackle_);
+		totaltackle_twentytwo.onClick.AddListener(twentytwototaltackle_);
 
-		Button btnColorRed22 = totaltackle_twentythree.GetComponent<Button>();
-		btnColorRed22.onClick.AddListener(twentythreetotaltackle_);
+		totaltackle_twentythree.onClick.AddListener(twentythreetotaltackle_);
 
-		Button btnColorRed23 = totaltackle_twentyfour.GetComponent<Button>();
-		btnColorRed23.onClick.AddListener(twentyfourtotaltackle_);
+		totaltackle_twentyfour.onClick.AddListener(twentyfourtotaltackle_);
 
-		Button btnColorRed24 = totaltackle_twentyfive.GetComponent<Button>();
-		btnColorRed24.onClick.AddListener(twentyfivetotaltackle_);
+		totaltackle_twentyfive.onClick.AddListener(twentyfivetotaltackle_);
 
-		Button btnColorRed25 = totaltackle_twentysix.GetComponent<Button>();
-		btnColorRed25.onClick.AddListener(twentysixtotaltackle_);
+		totaltackle_twentysix.onClick.AddListener(twentysixtotaltackle_);
 
-		Button btnColorRed26 = totaltackle_twentyseven.GetComponent<Button>();
-		btnColorRed26.onClick.AddListener(twentyseventotaltackle_);
+		totaltackle_twentyseven.onClick.AddListener(twentyseventotaltackle_);
 
-		Button btnColorRed27 = totaltackle_twentyeight.GetComponent<Button>();
-		btnColorRed27.onClick.AddListener(twentyeighttotaltackle_);
+		totaltackle_twentyeight.onClick.AddListener(twentyeighttotaltackle_);
 
-		Button btnColorRed28 = totaltackle_twentynine.GetComponent<Button>();
-		btnColorRed28.onClick.AddListener(twentyninetotaltackle_);
+		totaltackle_twentynine.onClick.AddListener(twentyninetotaltackle_);
 
-		Button btnColorRed29 = totaltackle_thirty.GetComponent<Button>();
-		btnColorRed29.onClick.AddListener(thirtytotaltackle_);
+		totaltackle_thirty.onClick.AddListener(thirtytotaltackle_);
 
-		Button btnColorRed30 = totaltackle_thirtyone.GetComponent<Button>();
-		btnColorRed30.onClick.AddListener(thirtyonetotaltackle_);
+		totaltackle_thirtyone.onClick.AddListener(thirtyonetotaltackle_);
 
-		Button btnColorRed31 = totaltackle_thirtytwo.GetComponent<Button>();
-		btnColorRed31.onClick.AddListener(thirtytwototaltackle_);
+		totaltackle_thirtytwo.onClick.AddListener(thirtytwototaltackle_);
 
-		Button btnColorRed32 = totaltackle_thirtythree.GetComponent<Button>();
-		btnColorRed32.onClick.AddListener(thirtythreetotaltackle_);
+		totaltackle_thirtythree.onClick.AddListener(thirtythreetotaltackle_);
 
-		Button btnColorRed33 = totaltackle_thirtyfour.GetComponent<Button>();
-		btnColorRed33.onClick.AddListener(thirtyfourtotaltackle_);
+		totaltackle_thirtyfour.onClick.AddListener(thirtyfourtotaltackle_);
 
-		Button btnColorRed34 = totaltackle_thirtyfive.GetComponent<Button>();
-		btnColorRed34.onClick.AddListener(thirtyfivetotaltackle_);
+		totaltackle_thirtyfive.onClick.AddListener(thirtyfivetotaltackle_);
 
-		Button btnColorRed35 = totaltackle_thirtysix.GetComponent<Button>();
-		btnColorRed35.onClick.AddListener(thirtysixtotaltackle_);
+		totaltackle_thirtysix.onClick.AddListener(thirtysixtotaltackle_);
 
-		Button btnColorRed36 = totaltackle_thirtyseven.GetComponent<Button>();
-		btnColorRed36.onClick.AddListener(thirtyseventotaltackle_);
+		totaltackle_thirtyseven.onClick.AddListener(thirtyseventotaltackle_);
 
-		Button btnColorRed37 = totaltackle_thirtyeight.GetComponent<Button>();
-		btnColorRed37.onClick.AddListener(thirtyeighttotaltackle_);
+		totaltackle_thirtyeight.onClick.AddListener(thirtyeighttotaltackle_);
 
-		Button btnColorRed38 = totaltackle_thirtynine.GetComponent<Button>();
-		btnColorRed38.onClick.AddListener(thirtyninetotaltackle_);
+		totaltackle_thirtynine.onClick.AddListener(thirtyninetotaltackle_);
 
-		Button btnColorRed39 = totaltackle_fourty.GetComponent<Button>();
-		btnColorRed39.onClick.AddListener(fourtytotaltackle_);
+		totaltackle_fourty.onClick.AddListener(fourtytotaltackle_);
 
-		Button btnColorRed40 = totaltackle_fourtyone.GetComponent<Button>();
-		btnColorRed40.onClick.AddListener(fourtyonetotaltackle_);
+		totaltackle_fourtyone.onClick.AddListener(fourtyonetotaltackle_);
 
-		Button btnColorRed41 = totaltackle_fourtytwo.GetComponent<Button>();
-		btnColorRed41.onClick.AddListener(fourtytwototaltackle_);
+		totaltackle_fourtytwo.onClick.AddListener(fourtytwototaltackle_);
 
-		Button btnColorRed42 = totaltackle_fourtythree.GetComponent<Button>();
-		btnColorRed42.onClick.AddListener(fourtythreetotaltackle_);
+		totaltackle_fourtythree.onClick.AddListener(fourtythreetotaltackle_);
 
-		Button btnColorRed43 = totaltackle_fourtyfour.GetComponent<Button>();
-		btnColorRed43.onClick.AddListener(fourtyfourtotaltackle_);
+		totaltackle_fourtyfour.onClick.AddListener(fourtyfourtotaltackle_);
 
-		Button btnColorRed44 = totaltackle_fourtyfive.GetComponent<Button>();
-		btnColorRed44.onClick.AddListener(fourtyfivetotaltackle_);
+		totaltackle_fourtyfive.onClick.AddListener(fourtyfivetotaltackle_);
 
-		Button btnColorRed45 = totaltackle_fourtysix.GetComponent<Button>();
-		btnColorRed45.onClick.AddListener(fourtysixtotaltackle_);
+		totaltackle_fourtysix.onClick.AddListener(fourtysixtotaltackle_);
 
-		Button btnColorRed46 = totaltackle_fourtyseven.GetComponent<Button>();
-		btnColorRed46.onClick.AddListener(fourtyseventotaltackle_);
+		totaltackle_fourtyseven.onClick.AddListener(fourtyseventotaltackle_);
 
-		Button btnColorRed47 = totaltackle_fourtyeight.GetComponent<Button>();
-		btnColorRed47.onClick.AddListener(fourtyeighttotaltackle_);
+		totaltackle_fourtyeight.onClick.AddListener(fourtyeighttotaltackle_);
 
-		Button btnColorRed48 = totaltackle_fourtynine.GetComponent<Button>();
-		btnColorRed48.onClick.AddListener(fourtyninetotaltackle_);
+		totaltackle_fourtynine.onClick.AddListener(fourtyninetotaltackle_);
 
-		Button btnColorRed49 = totaltackle_fifty.GetComponent<Button>();
-		btnColorRed49.onClick.AddListener(fiftytotaltackle_);
+		totaltackle_fifty.onClick.AddListener(fiftytotaltackle_);
 
-		Button btnColorRed50 = totaltackle_fiftyone.GetComponent<Button>();
-		btnColorRed50.onClick.AddListener(fiftyonetotaltackle_);
+		totaltackle_fiftyone.onClick.AddListener(fiftyonetotaltackle_);
 
-		Button btnColorRed51 = totaltackle_fiftytwo.GetComponent<Button>();
-		btnColorRed51.onClick.AddListener(fiftytwototaltackle_);
+		totaltackle_fiftytwo.onClick.AddListener(fiftytwototaltackle_);
 	}
 
 	// Update is called once per frame
