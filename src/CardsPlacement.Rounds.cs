@@ -21,15 +21,13 @@ public partial class CardsPlacement : MonoBehaviour {
         nextstat = 0;
 
         //NEXT
-        Button next1 = next.GetComponent<Button>();
-        next1.onClick.AddListener(next_);
+        next.onClick.AddListener(next_);
         // The next button starts hidden. next_ hides it again after each press.
         next.gameObject.SetActive(false);
 
 
         //CARDS BUTTON ASSINED TO FUNCTION
-        Button blinkwn = blinkown.GetComponent<Button>();
-        blinkwn.onClick.AddListener(OwnBlinks);
+        blinkown.onClick.AddListener(OwnBlinks);
 
         //FOR DETERMINING WHICH PLAYER HANDS
         toss = Gameplay.tosswin;

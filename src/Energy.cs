@@ -31,8 +31,7 @@ public class Energy : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        Button btn1 = reset.GetComponent<Button>();
-        btn1.onClick.AddListener(_res);
+        reset.onClick.AddListener(_res);
 
         // Get how many energy the player has
         energy = PlayerPrefs.GetInt("energy", 5);

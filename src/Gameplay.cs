@@ -111,91 +111,63 @@ public class Gameplay : MonoBehaviour
             cardthirty.gameObject.SetActive(true);
             cardthirty_.gameObject.SetActive(false);
         }
-        Button btn1 = search.GetComponent<Button>();
-        btn1.onClick.AddListener(searchbar);
+        search.onClick.AddListener(searchbar);
         // Starts at y 400, the same height Update resets it to after each pass.
         sprite.transform.position = new Vector2(-800f, 400f);
 
-        Button btn2 = Settings.GetComponent<Button>();
-        btn2.onClick.AddListener(setting_canvas);
+        Settings.onClick.AddListener(setting_canvas);
 
-        Button btn3 = cardsixteen.GetComponent<Button>();
-        btn3.onClick.AddListener(card_sixteen);
+        cardsixteen.onClick.AddListener(card_sixteen);
 
-        Button btn4 = backsettings.GetComponent<Button>();
-        btn4.onClick.AddListener(back_settings);
+        backsettings.onClick.AddListener(back_settings);
 
-        Button btn5 = cardthirty.GetComponent<Button>();
-        btn5.onClick.AddListener(card_thirty);
+        cardthirty.onClick.AddListener(card_thirty);
 
-        Button btn6 = cardfiftytwo.GetComponent<Button>();
-        btn6.onClick.AddListener(card_fiftytwo);
+        cardfiftytwo.onClick.AddListener(card_fiftytwo);
 
-        Button btn7 = imagetossone.GetComponent<Button>();
-        btn7.onClick.AddListener(imagetoss_one);
+        imagetossone.onClick.AddListener(imagetoss_one);
 
-        Button btn8 = imagetosstwo.GetComponent<Button>();
-        btn8.onClick.AddListener(imagetoss_two);
+        imagetosstwo.onClick.AddListener(imagetoss_two);
 
-        Button btn9 = play.GetComponent<Button>();
-        btn9.onClick.AddListener(play_);
+        play.onClick.AddListener(play_);
 
-        Button btn10 = Howtoplay.GetComponent<Button>();
-        btn10.onClick.AddListener(howto);
+        Howtoplay.onClick.AddListener(howto);
 
-        Button btn11 = howtoplayBack.GetComponent<Button>();
-        btn11.onClick.AddListener(howtoback);
+        howtoplayBack.onClick.AddListener(howtoback);
 
-        Button btn12 = quitpanelbutton.GetComponent<Button>();
-        btn12.onClick.AddListener(quitpanel_);
+        quitpanelbutton.onClick.AddListener(quitpanel_);
 
-        Button btn13 = backquit.GetComponent<Button>();
-        btn13.onClick.AddListener(quitback);
+        backquit.onClick.AddListener(quitback);
 
-        Button btn14 = pausebutton.GetComponent<Button>();
-        btn14.onClick.AddListener(pause_panel);
+        pausebutton.onClick.AddListener(pause_panel);
 
-        Button btn15 = pauseback.GetComponent<Button>();
-        btn15.onClick.AddListener(pause_back);
+        pauseback.onClick.AddListener(pause_back);
 
-        Button btn16 = Howtoplaytwotwo.GetComponent<Button>();
-        btn16.onClick.AddListener(how_toplaycanvas);
+        Howtoplaytwotwo.onClick.AddListener(how_toplaycanvas);
 
-        Button btn17 = HowtoplayBacktwo.GetComponent<Button>();
-        btn17.onClick.AddListener(how_to_playback);
+        HowtoplayBacktwo.onClick.AddListener(how_to_playback);
 
-        Button btn18 = exitpanelbutton.GetComponent<Button>();
-        btn18.onClick.AddListener(exit_panel);
+        exitpanelbutton.onClick.AddListener(exit_panel);
 
-        Button btn19 = exitbackbutton.GetComponent<Button>();
-        btn19.onClick.AddListener(exit_back);
+        exitbackbutton.onClick.AddListener(exit_back);
 
-        Button btn20 = exitbutton.GetComponent<Button>();
-        btn20.onClick.AddListener(exit_);
+        exitbutton.onClick.AddListener(exit_);
 
-        Button btn21 = energybuy.GetComponent<Button>();
-        btn21.onClick.AddListener(energy_panel);
+        energybuy.onClick.AddListener(energy_panel);
 
-        Button btn22 = energypanelback.GetComponent<Button>();
-        btn22.onClick.AddListener(energy_back);
+        energypanelback.onClick.AddListener(energy_back);
 
-        Button btn23 = unlockpremium.GetComponent<Button>();
-        btn23.onClick.AddListener(unlockpremium_);
+        unlockpremium.onClick.AddListener(unlockpremium_);
 
-        Button btn24 = unlockpremiumback.GetComponent<Button>();
-        btn24.onClick.AddListener(unlockpremiumback_);
+        unlockpremiumback.onClick.AddListener(unlockpremiumback_);
 
-        Button btn25 = soundon.GetComponent<Button>();
-        btn25.onClick.AddListener(sound_on);
+        soundon.onClick.AddListener(sound_on);
 
-        Button btn26 = soundoff.GetComponent<Button>();
-        btn26.onClick.AddListener(sound_off);
+        soundoff.onClick.AddListener(sound_off);
 
-        Button btn27 = soundontwo.GetComponent<Button>();
-        btn27.onClick.AddListener(sound_on);
+        soundontwo.onClick.AddListener(sound_on);
 
-        Button btn28 = soundofftwo.GetComponent<Button>();
-        btn28.onClick.AddListener(sound_off);
+        soundofftwo.onClick.AddListener(sound_off);
 
 
     }

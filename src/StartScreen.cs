@@ -7,8 +7,7 @@ public class StartScreen : MonoBehaviour
 public Button startbutton;
 void Start()
 {
-Button btn = startbutton.GetComponent<Button>();
-btn.onClick.AddListener(play);
+startbutton.onClick.AddListener(play);
 }
 void Update()
 {

@@ -80,14 +80,11 @@ public class YourCards : MonoBehaviour {
 	/// method would run it twice per click.
 	/// </summary>
 	void Start () {
-		Button btnyourcard = yourcard.GetComponent<Button>();
-		btnyourcard.onClick.AddListener(your_cards);
+		yourcard.onClick.AddListener(your_cards);
 
-		Button btnbackyourcard = backyourcard.GetComponent<Button>();
-		btnbackyourcard.onClick.AddListener(back_yourcards);
+		backyourcard.onClick.AddListener(back_yourcards);
 
-		Button btnplay = PlayButton.GetComponent<Button>();
-		btnplay.onClick.AddListener(your_cards);
+		PlayButton.onClick.AddListener(your_cards);
 		
 
 	}
