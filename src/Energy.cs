@@ -49,17 +49,17 @@ public class Energy : MonoBehaviour
         // Seconds since the last save plus the part of the current refill already used before
         // closing. Example: 300 s were left, then 1000 s passed while closed, giving 1000 + 900 =
         // 1900.
-        int timeleftsinceclosed = Convert.ToInt32((DateTime.UtcNow - epochStart).TotalSeconds) + (1200 - PlayerPrefs.GetInt("timeremaining", 1200));
+        int timeleftsinceclosed = Convert.ToInt32((DateTime.UtcNow - epochStart).TotalSeconds) + (secondsbetweenfills - PlayerPrefs.GetInt("timeremaining", secondsbetweenfills));
 
-        if (timeleftsinceclosed > 1200) // if time passes 20 mins
+        if (timeleftsinceclosed > secondsbetweenfills) // if time passes 20 mins
         {
             // Whole refills earned: 1900 gives r = 1.
-            int r = (timeleftsinceclosed - (timeleftsinceclosed % 1200)) / 1200;
+            int r = (timeleftsinceclosed - (timeleftsinceclosed % secondsbetweenfills)) / secondsbetweenfills;
             // Capped at five however long the game was closed.
             energy = Mathf.Min(energy += r, 5);
             PlayerPrefs.SetInt("energy", energy);
             // Keeps only the partial refill: 1900 - 1200 = 700.
-            timeleftsinceclosed = timeleftsinceclosed - (r * 1200);
+            timeleftsinceclosed = timeleftsinceclosed - (r * secondsbetweenfills);
         }
 
         epochStart = DateTime.UtcNow; // needed if timeleftsinceclosed > 0
