@@ -5,5 +5,5 @@ public partial class CardsPlacement : MonoBehaviour
     /// <summary>
     /// Static, so the value is shared by all instances and survives scene loads.
     /// </summary>
-    public static int c = 1;
+    public static int oppstep = 1;
 }

@@ -13,7 +13,7 @@ public partial class CardsPlacement : MonoBehaviour {
         te = 0;
         move = 0;
         deck = 1;
-        c = 1;
+        oppstep = 1;
         // The static fields keep the last match's values, so what the rounds read starts clean.
         option = 0;
         redorgreen = 0;
@@ -93,12 +93,12 @@ public partial class CardsPlacement : MonoBehaviour {
         }
 
         //OPPONENT LEADS
-        // With no round waiting for next, the opponent picks one of the nine stats. The upper
-        // bound is excluded, so option is 1 to 9, and c 3 lets that stat's screen mark its card.
+        // With no round waiting for next, the opponent picks one of the nine stats. The upper bound
+        // is excluded, so option is 1 to 9, and oppstep 3 lets that stat's screen mark its card.
         if (turn == 2 && deck == 2 && te == 0 && option == 0)
         {
             option = Random.Range(1, 10);
-            c = 3;
+            oppstep = 3;
         }
 
         //ROUND DECIDED

@@ -676,9 +676,9 @@ public class HighFiveWin : MonoBehaviour
         if (CardsPlacement.turn == 2)
         {
             
-            // All four values must line up: turn 2, deck 2, c 3 and option 4. Until they do, turn
-            // 2 frames only keep the buttons locked.
-            if (CardsPlacement.turn == 2 && CardsPlacement.deck == 2 && CardsPlacement.c == 3 && CardsPlacement.option == 4)
+            // All four values must line up: turn 2, deck 2, oppstep 3 and option 4. Until they do,
+            // turn 2 frames only keep the buttons locked.
+            if (CardsPlacement.turn == 2 && CardsPlacement.deck == 2 && CardsPlacement.oppstep == 3 && CardsPlacement.option == 4)
             {
                 // Only the first element is read, so oppcards must be non-empty whenever this
                 // condition holds. A value outside 1..52 marks no card, but the turn is still
@@ -917,7 +917,7 @@ public class HighFiveWin : MonoBehaviour
                 // statements below still run in this frame because the outer turn 2 test has
                 // already passed.
                 CardsPlacement.turn = 1;
-                CardsPlacement.c = 1;
+                CardsPlacement.oppstep = 1;
 
 
             }
@@ -1233,9 +1233,10 @@ public class HighFiveWin : MonoBehaviour
         // of Update makes all 52 buttons non-interactable. Until then this button can still be
         // clicked, which only repeats the same assignments.
         CardsPlacement.turn = 2;
-        // c restarts at 1. The opponent branch in Update needs c to be 3, together with deck 2 and
-        // option 4. So the opponent's card is not marked until c has been advanced to 3.
-        CardsPlacement.c = 1;
+        // oppstep restarts at 1. The opponent branch in Update needs oppstep to be 3, together with
+        // deck 2 and option 4. So the opponent's card is not marked until oppstep has been advanced
+        // to 3.
+        CardsPlacement.oppstep = 1;
         // Each click overwrites highfive rather than adding to it, so it always holds the score of
         // the last card played. Cards with score 0 must still assign 0, because leaving the line
         // out would carry over the previous card's score.
@@ -1268,7 +1269,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 2;
@@ -1288,7 +1289,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 3;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 3;
@@ -1308,7 +1309,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 4;
@@ -1328,7 +1329,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 1;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 5;
@@ -1348,7 +1349,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 19;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 6;
@@ -1368,7 +1369,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 7;
@@ -1388,7 +1389,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 17;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 8;
@@ -1408,7 +1409,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 14;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 9;
@@ -1428,7 +1429,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 10;
@@ -1449,7 +1450,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 11;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 11;
@@ -1469,7 +1470,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 12;
@@ -1489,7 +1490,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 13;
@@ -1509,7 +1510,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 19;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 14;
@@ -1529,7 +1530,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 15;
@@ -1549,7 +1550,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 3;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 16;
@@ -1569,7 +1570,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 17;
@@ -1589,7 +1590,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 18;
@@ -1609,7 +1610,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 19;
@@ -1629,7 +1630,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 1;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 20;
@@ -1649,7 +1650,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 21;
@@ -1669,7 +1670,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 10;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 22;
@@ -1689,7 +1690,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 23;
@@ -1709,7 +1710,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 24;
@@ -1729,7 +1730,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 16;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 25;
@@ -1749,7 +1750,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 26;
@@ -1769,7 +1770,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 11;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 27;
@@ -1789,7 +1790,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 5;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 28;
@@ -1809,7 +1810,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 29;
@@ -1829,7 +1830,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 4;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 30;
@@ -1849,7 +1850,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 2;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 31;
@@ -1869,7 +1870,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 4;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 32;
@@ -1889,7 +1890,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 33;
@@ -1909,7 +1910,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 5;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 34;
@@ -1930,7 +1931,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 5;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 35;
@@ -1950,7 +1951,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 6;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 36;
@@ -1970,7 +1971,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 3;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 37;
@@ -1990,7 +1991,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 5;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 38;
@@ -2010,7 +2011,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 39;
@@ -2030,7 +2031,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 40;
@@ -2050,7 +2051,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 2;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 41;
@@ -2070,7 +2071,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 42;
@@ -2090,7 +2091,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 16;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 43;
@@ -2110,7 +2111,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 44;
@@ -2130,7 +2131,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 2;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 45;
@@ -2150,7 +2151,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 46;
@@ -2170,7 +2171,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 47;
@@ -2190,7 +2191,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 0;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 48;
@@ -2210,7 +2211,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 5;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 49;
@@ -2230,7 +2231,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 1;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 50;
@@ -2250,7 +2251,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 1;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 51;
@@ -2270,7 +2271,7 @@ public class HighFiveWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         highfive = 2;
         CardsPlacement.option = 4;
         CardsPlacement.owncard = 52;

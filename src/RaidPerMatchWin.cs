@@ -717,10 +717,10 @@ public class RaidPerMatchWin : MonoBehaviour
         //---------------------------------------------------------------
         if (CardsPlacement.turn == 2) //openent
         {
-            // The outer check already ensures turn is 2. This block also waits for deck 2, c 3 and
-            // option 3, so the opponent's card is revealed only once that state is reached, and
-            // only when this stat screen was the one played.
-            if (CardsPlacement.turn == 2 && CardsPlacement.deck == 2 && CardsPlacement.c == 3 && CardsPlacement.option == 3)
+            // The outer check already ensures turn is 2. This block also waits for deck 2, oppstep
+            // 3 and option 3, so the opponent's card is revealed only once that state is reached,
+            // and only when this stat screen was the one played.
+            if (CardsPlacement.turn == 2 && CardsPlacement.deck == 2 && CardsPlacement.oppstep == 3 && CardsPlacement.option == 3)
             {
 
                 // Only the first entry of Cards.oppcards is read, so that entry is taken to be the
@@ -1000,12 +1000,12 @@ public class RaidPerMatchWin : MonoBehaviour
                 imageown.gameObject.SetActive(false); 
                 imageopp.gameObject.SetActive(true);
 
-                // Handing the turn back and resetting c makes the guard above false from the next
-                // frame on, so the opponent's card is coloured and shown only once per round.
+                // Handing the turn back and resetting oppstep makes the guard above false from the
+                // next frame on, so the opponent's card is coloured and shown only once per round.
                 // Because this is still inside the turn-2 branch, the lock below runs in this same
                 // frame too.
                 CardsPlacement.turn = 1;
-                CardsPlacement.c = 1;
+                CardsPlacement.oppstep = 1;
                 
             }
             //---------------------------------------------------------------
@@ -1307,10 +1307,10 @@ public class RaidPerMatchWin : MonoBehaviour
         // The opponent's image is hidden until Update reveals the opponent's card.
         imageopp.gameObject.SetActive(false);
 
-        // The turn passes to the opponent, and on the next frame Update locks all 52 buttons. c is
-        // reset to 1, so the reveal block in Update waits until c reaches 3.
+        // The turn passes to the opponent, and on the next frame Update locks all 52 buttons.
+        // oppstep is reset to 1, so the reveal block in Update waits until oppstep reaches 3.
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         // The stat is stored before option and owncard are set. All of these writes finish inside
         // this handler, so Update sees a consistent set of values on the next frame.
         raidper = 8.4f;
@@ -1333,7 +1333,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 9.8f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 2;
@@ -1351,7 +1351,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 6.3f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 3;
@@ -1370,7 +1370,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 6.7f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 4;
@@ -1390,7 +1390,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 3.4f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 5;
@@ -1410,7 +1410,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 2.9f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 6;
@@ -1429,7 +1429,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 8.6f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 7;
@@ -1447,7 +1447,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0.1f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 8;
@@ -1466,7 +1466,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 2.4f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 9;
@@ -1485,7 +1485,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 6.6f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 10;
@@ -1504,7 +1504,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0.1f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 11;
@@ -1523,7 +1523,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 5.6f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 12;
@@ -1542,7 +1542,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 6.2f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 13;
@@ -1561,7 +1561,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0.3f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 14;
@@ -1580,7 +1580,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 8.6f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 15;
@@ -1599,7 +1599,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 3.6f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 16;
@@ -1617,7 +1617,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 6.9f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 17;
@@ -1636,7 +1636,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 6.1f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 18;
@@ -1655,7 +1655,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 6.4f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 19;
@@ -1673,7 +1673,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 3.4f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 20;
@@ -1691,7 +1691,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 6.6f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 21;
@@ -1709,7 +1709,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0.5f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 22;
@@ -1728,7 +1728,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 5.5f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 23;
@@ -1747,7 +1747,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 4.6f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 24;
@@ -1765,7 +1765,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0.1f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 25;
@@ -1783,7 +1783,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 4.2f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 26;
@@ -1802,7 +1802,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0.1f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 27;
@@ -1820,7 +1820,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0.1f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 28;
@@ -1839,7 +1839,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 3.2f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 29;
@@ -1857,7 +1857,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0.8f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 30;
@@ -1875,7 +1875,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0.1f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 31;
@@ -1893,7 +1893,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0.1f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 32;
@@ -1912,7 +1912,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 4.0f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 33;
@@ -1930,7 +1930,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0.1f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 34;
@@ -1948,7 +1948,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         // Cards 35, 37, 38, 41 and 52 store a stat of exactly 0.
         raidper = 0f;
         CardsPlacement.option = 3;
@@ -1968,7 +1968,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 1f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 36;
@@ -1988,7 +1988,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 37;
@@ -2006,7 +2006,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 38;
@@ -2024,7 +2024,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 3.7f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 39;
@@ -2042,7 +2042,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 4.5f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 40;
@@ -2060,7 +2060,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 41;
@@ -2078,7 +2078,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 3.8f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 42;
@@ -2097,7 +2097,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0.2f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 43;
@@ -2117,7 +2117,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 3.9f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 44;
@@ -2136,7 +2136,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0.1f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 45;
@@ -2154,7 +2154,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 2.8f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 46;
@@ -2172,7 +2172,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 3f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 47;
@@ -2191,7 +2191,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 4f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 48;
@@ -2209,7 +2209,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0.1f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 49;
@@ -2227,7 +2227,7 @@ public class RaidPerMatchWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0.4f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 50;
@@ -2246,7 +2246,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 1.4f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 51;
@@ -2265,7 +2265,7 @@ public class RaidPerMatchWin : MonoBehaviour
 
 
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         raidper = 0f;
         CardsPlacement.option = 3;
         CardsPlacement.owncard = 52;

@@ -756,10 +756,10 @@ public class RankWin : MonoBehaviour
         // whole board stays locked every frame.
         if (CardsPlacement.turn == 2)
         {
-            // The opponent step needs deck 2, c 3 and option 1 as well. The click handlers set c
-            // to 1, so this block waits until c reaches 3, which this class never sets. The block
-            // ends by setting c back to 1, so it runs once per hand-over.
-            if (CardsPlacement.turn == 2 && CardsPlacement.deck == 2 && CardsPlacement.c == 3 && CardsPlacement.option == 1)
+            // The opponent step needs deck 2, oppstep 3 and option 1 as well. The click handlers
+            // set oppstep to 1, so this block waits until oppstep reaches 3, which this class never
+            // sets. The block ends by setting oppstep back to 1, so it runs once per hand-over.
+            if (CardsPlacement.turn == 2 && CardsPlacement.deck == 2 && CardsPlacement.oppstep == 3 && CardsPlacement.option == 1)
             {
 
                 // Only the first entry of Cards.oppcards is read, so the array must hold at least
@@ -1041,8 +1041,9 @@ public class RankWin : MonoBehaviour
                 // button below, because the turn check has already passed. The player's card is
                 // enabled from the next frame on.
                 CardsPlacement.turn = 1;
-                // Resetting c stops this block from running again until c is raised to 3 again.
-                CardsPlacement.c = 1;
+                // Resetting oppstep stops this block from running again until oppstep is raised to
+                // 3 again.
+                CardsPlacement.oppstep = 1;
 
 
             }
@@ -1454,8 +1455,9 @@ public class RankWin : MonoBehaviour
         CardsPlacement.turn = 2;
         // Stores the value of this button for other classes to read.
         rank = 1;
-        // c starts at 1 after a pick. The opponent step only runs once c has been raised to 3.
-        CardsPlacement.c = 1;
+        // oppstep starts at 1 after a pick. The opponent step only runs once oppstep has been
+        // raised to 3.
+        CardsPlacement.oppstep = 1;
         // option 1 is needed both for the green and red colouring and for the opponent step. Every
         // pick therefore switches both on.
         CardsPlacement.option = 1;
@@ -1464,8 +1466,8 @@ public class RankWin : MonoBehaviour
     }
 
     /// <summary>
-    /// Same steps as the card 1 handler, storing 2. In some handlers rank is written before c and
-    /// in others after. Both are plain field writes, so the order has no effect.
+    /// Same steps as the card 1 handler, storing 2. In some handlers rank is written before oppstep
+    /// and in others after. Both are plain field writes, so the order has no effect.
     /// </summary>
     void TwoRankOnClick()
     {
@@ -1478,7 +1480,7 @@ public class RankWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
         rank = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         CardsPlacement.option = 1;
 
         
@@ -1493,7 +1495,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 3;
         CardsPlacement.option = 1;
 
@@ -1509,7 +1511,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 4;
         CardsPlacement.option = 1;
 
@@ -1525,7 +1527,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 5;
         CardsPlacement.option = 1;
 
@@ -1542,7 +1544,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 6;
         CardsPlacement.option = 1;
 
@@ -1559,7 +1561,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 7;
         CardsPlacement.option = 1;
 
@@ -1575,7 +1577,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 8;
         CardsPlacement.option = 1;
 
@@ -1591,7 +1593,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 9;
         CardsPlacement.option = 1;
 
@@ -1607,7 +1609,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 10;
         CardsPlacement.option = 1;
 
@@ -1623,7 +1625,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 11;
         CardsPlacement.option = 1;
 
@@ -1639,7 +1641,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 12;
         CardsPlacement.option = 1;
 
@@ -1655,7 +1657,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 13;
         CardsPlacement.option = 1;
 
@@ -1671,7 +1673,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 14;
         CardsPlacement.option = 1;
 
@@ -1687,7 +1689,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 15;
         CardsPlacement.option = 1;
 
@@ -1703,7 +1705,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 16;
         CardsPlacement.option = 1;
 
@@ -1720,7 +1722,7 @@ public class RankWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
         rank = 17;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         CardsPlacement.option = 1;
 
         
@@ -1735,7 +1737,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 18;
         CardsPlacement.option = 1;
 
@@ -1752,7 +1754,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 19;
         CardsPlacement.option = 1;
 
@@ -1768,7 +1770,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 20;
         CardsPlacement.option = 1;
 
@@ -1784,7 +1786,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 21;
         CardsPlacement.option = 1;
 
@@ -1800,7 +1802,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 22;
         CardsPlacement.option = 1;
 
@@ -1816,7 +1818,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 23;
         CardsPlacement.option = 1;
 
@@ -1833,7 +1835,7 @@ public class RankWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
         rank = 24;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         CardsPlacement.option = 1;
 
         
@@ -1848,7 +1850,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 25;
         CardsPlacement.option = 1;
 
@@ -1864,7 +1866,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 26;
         CardsPlacement.option = 1;
 
@@ -1880,7 +1882,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 27;
         CardsPlacement.option = 1;
 
@@ -1897,7 +1899,7 @@ public class RankWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
         rank = 28;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         CardsPlacement.option = 1;
 
         
@@ -1912,7 +1914,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 29;
         CardsPlacement.option = 1;
 
@@ -1928,7 +1930,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 30;
         CardsPlacement.option = 1;
 
@@ -1944,7 +1946,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 31;
         CardsPlacement.option = 1;
 
@@ -1960,7 +1962,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 32;
         CardsPlacement.option = 1;
 
@@ -1976,7 +1978,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 33;
         CardsPlacement.option = 1;
 
@@ -1992,7 +1994,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 34;
         CardsPlacement.option = 1;
 
@@ -2009,7 +2011,7 @@ public class RankWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
         rank = 35;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         CardsPlacement.option = 1;
 
         
@@ -2024,7 +2026,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 36;
         CardsPlacement.option = 1;
 
@@ -2040,7 +2042,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 37;
         CardsPlacement.option = 1;
 
@@ -2056,7 +2058,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 38;
         CardsPlacement.option = 1;
 
@@ -2073,7 +2075,7 @@ public class RankWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
         rank = 39;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         CardsPlacement.option = 1;
 
         
@@ -2088,7 +2090,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 40;
         CardsPlacement.option = 1;
 
@@ -2104,7 +2106,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 41;
         CardsPlacement.option = 1;
 
@@ -2121,7 +2123,7 @@ public class RankWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
         rank = 42;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         CardsPlacement.option = 1;
 
         
@@ -2136,7 +2138,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 43;
         CardsPlacement.option = 1;
 
@@ -2152,7 +2154,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 44;
         CardsPlacement.option = 1;
 
@@ -2168,7 +2170,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 45;
         CardsPlacement.option = 1;
 
@@ -2184,7 +2186,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 46;
         CardsPlacement.option = 1;
 
@@ -2200,7 +2202,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 47;
         CardsPlacement.option = 1;
 
@@ -2216,7 +2218,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 48;
         CardsPlacement.option = 1;
 
@@ -2233,7 +2235,7 @@ public class RankWin : MonoBehaviour
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
         rank = 49;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         CardsPlacement.option = 1;
 
         
@@ -2248,7 +2250,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 50;
         CardsPlacement.option = 1;
 
@@ -2264,7 +2266,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 51;
         CardsPlacement.option = 1;
 
@@ -2284,7 +2286,7 @@ public class RankWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         rank = 52;
         CardsPlacement.option = 1;
 

@@ -641,10 +641,10 @@ public class SuperRaidWin : MonoBehaviour
         if (CardsPlacement.turn == 2)
         {
 
-            // This fires only when deck is 2, c is 3 and option is 2. Because it sets turn back to
-            // 1, it runs for a single frame for each opponent card. Reading oppcards[0] throws if
-            // the opponent's card list is empty.
-            if (CardsPlacement.turn == 2 && CardsPlacement.deck == 2 && CardsPlacement.c == 3 && CardsPlacement.option == 2)
+            // This fires only when deck is 2, oppstep is 3 and option is 2. Because it sets turn
+            // back to 1, it runs for a single frame for each opponent card. Reading oppcards[0]
+            // throws if the opponent's card list is empty.
+            if (CardsPlacement.turn == 2 && CardsPlacement.deck == 2 && CardsPlacement.oppstep == 3 && CardsPlacement.option == 2)
             {
                 cardopp = Cards.oppcards[0];
 
@@ -919,9 +919,9 @@ public class SuperRaidWin : MonoBehaviour
                 // imageopp.
                 imageown.gameObject.SetActive(false);
                 imageopp.gameObject.SetActive(true);
-                // The turn is handed back to the player, and c is reset to 1. The next frame then
-                // enters the turn 1 branch, provided deck is 1.
-                CardsPlacement.turn = 1; CardsPlacement.c = 1;
+                // The turn is handed back to the player, and oppstep is reset to 1. The next frame
+                // then enters the turn 1 branch, provided deck is 1.
+                CardsPlacement.turn = 1; CardsPlacement.oppstep = 1;
             }
             // All buttons are disabled on every frame of turn 2, including the frame that has just
             // switched turn to 1. This makes sure no card can be clicked while the opponent is
@@ -1229,9 +1229,9 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         // Setting turn to 2 passes play to the opponent phase in Update, which locks every button
-        // from the next frame on. c is reset to 1, so the opponent's card is not shown until other
-        // code raises c to 3.
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        // from the next frame on. oppstep is reset to 1, so the opponent's card is not shown until
+        // other code raises oppstep to 3.
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 1 scores 20. Option 2 enables the judging step in Update and the opponent step, and
         // owncard tells other code which card was played.
         superraid = 20; CardsPlacement.option = 2; CardsPlacement.owncard = 1;
@@ -1247,7 +1247,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 2 scores 32, the highest value in this set.
         superraid = 32; CardsPlacement.option = 2; CardsPlacement.owncard = 2;
 
@@ -1262,7 +1262,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 3 scores 14.
         superraid = 14; CardsPlacement.option = 2; CardsPlacement.owncard = 3;
 
@@ -1277,7 +1277,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 4 scores 18.
         superraid = 18; CardsPlacement.option = 2; CardsPlacement.owncard = 4;
 
@@ -1292,7 +1292,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 5 scores 10. Card 9 and card 26 also score 10.
         superraid = 10; CardsPlacement.option = 2; CardsPlacement.owncard = 5;
 
@@ -1307,7 +1307,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 6 scores 5.
         superraid = 5; CardsPlacement.option = 2; CardsPlacement.owncard = 6;
 
@@ -1322,7 +1322,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 7 scores 8.
         superraid = 8; CardsPlacement.option = 2; CardsPlacement.owncard = 7;
 
@@ -1337,7 +1337,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 8 scores 0. It still passes the turn and sets option and owncard like any other
         // card.
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 8;
@@ -1353,7 +1353,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 10; CardsPlacement.option = 2; CardsPlacement.owncard = 9;
 
 
@@ -1367,7 +1367,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 10 scores 9.
         superraid = 9; CardsPlacement.option = 2; CardsPlacement.owncard = 10;
 
@@ -1382,7 +1382,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 11 scores 0.
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 11;
 
@@ -1397,7 +1397,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 12 scores 20, the same as card 1 and card 17.
         superraid = 20; CardsPlacement.option = 2; CardsPlacement.owncard = 12;
 
@@ -1412,7 +1412,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 13 scores 15.
         superraid = 15; CardsPlacement.option = 2; CardsPlacement.owncard = 13;
 
@@ -1427,7 +1427,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 14;
 
 
@@ -1441,7 +1441,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 9; CardsPlacement.option = 2; CardsPlacement.owncard = 15;
 
 
@@ -1455,7 +1455,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 16 scores 12, the same as card 24.
         superraid = 12; CardsPlacement.option = 2; CardsPlacement.owncard = 16;
 
@@ -1470,7 +1470,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 20; CardsPlacement.option = 2; CardsPlacement.owncard = 17;
 
 
@@ -1484,7 +1484,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 18 scores 7.
         superraid = 7; CardsPlacement.option = 2; CardsPlacement.owncard = 18;
 
@@ -1499,7 +1499,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 19 scores 4.
         superraid = 4; CardsPlacement.option = 2; CardsPlacement.owncard = 19;
 
@@ -1514,7 +1514,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 5; CardsPlacement.option = 2; CardsPlacement.owncard = 20;
 
 
@@ -1528,7 +1528,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 21 scores 2.
         superraid = 2; CardsPlacement.option = 2; CardsPlacement.owncard = 21;
 
@@ -1543,7 +1543,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 22;
 
 
@@ -1557,7 +1557,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 7; CardsPlacement.option = 2; CardsPlacement.owncard = 23;
 
 
@@ -1571,7 +1571,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 12; CardsPlacement.option = 2; CardsPlacement.owncard = 24;
 
 
@@ -1585,7 +1585,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 25;
 
 
@@ -1599,7 +1599,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 10; CardsPlacement.option = 2; CardsPlacement.owncard = 26;
 
 
@@ -1613,7 +1613,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 27 scores 1, the lowest value above 0 in this set.
         superraid = 1; CardsPlacement.option = 2; CardsPlacement.owncard = 27;
 
@@ -1628,7 +1628,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 28;
 
 
@@ -1642,7 +1642,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 7; CardsPlacement.option = 2; CardsPlacement.owncard = 29;
 
 
@@ -1656,7 +1656,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 30 scores 3.
         superraid = 3; CardsPlacement.option = 2; CardsPlacement.owncard = 30;
 
@@ -1671,7 +1671,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 31;
 
 
@@ -1685,7 +1685,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 32;
 
 
@@ -1699,7 +1699,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 3; CardsPlacement.option = 2; CardsPlacement.owncard = 33;
 
 
@@ -1713,7 +1713,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 34;
 
 
@@ -1727,7 +1727,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 35;
 
 
@@ -1741,7 +1741,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 2; CardsPlacement.option = 2; CardsPlacement.owncard = 36;
 
 
@@ -1755,7 +1755,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 37;
 
 
@@ -1769,7 +1769,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 38;
 
 
@@ -1783,7 +1783,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 2; CardsPlacement.option = 2; CardsPlacement.owncard = 39;
 
 
@@ -1797,7 +1797,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 4; CardsPlacement.option = 2; CardsPlacement.owncard = 40;
 
 
@@ -1811,7 +1811,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 41;
 
 
@@ -1825,7 +1825,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 3; CardsPlacement.option = 2; CardsPlacement.owncard = 42;
 
 
@@ -1839,7 +1839,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 43;
 
 
@@ -1853,7 +1853,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 4; CardsPlacement.option = 2; CardsPlacement.owncard = 44;
 
 
@@ -1867,7 +1867,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 45;
 
 
@@ -1881,7 +1881,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 46 scores 6.
         superraid = 6; CardsPlacement.option = 2; CardsPlacement.owncard = 46;
 
@@ -1896,7 +1896,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 3; CardsPlacement.option = 2; CardsPlacement.owncard = 47;
 
 
@@ -1910,7 +1910,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 3; CardsPlacement.option = 2; CardsPlacement.owncard = 48;
 
 
@@ -1924,7 +1924,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 49;
 
 
@@ -1938,7 +1938,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 50;
 
 
@@ -1952,7 +1952,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         superraid = 3; CardsPlacement.option = 2; CardsPlacement.owncard = 51;
 
 
@@ -1966,7 +1966,7 @@ public class SuperRaidWin : MonoBehaviour
         blinkown.gameObject.transform.position = new Vector2(250, blinkown.gameObject.transform.position.y);
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
-        CardsPlacement.turn = 2; CardsPlacement.c = 1;
+        CardsPlacement.turn = 2; CardsPlacement.oppstep = 1;
         // Card 52 scores 0. The last card has no special handling here.
         superraid = 0; CardsPlacement.option = 2; CardsPlacement.owncard = 52;
 

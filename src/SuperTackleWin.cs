@@ -554,11 +554,11 @@ public class SuperTackleWin : MonoBehaviour {
         // Turn 2 is the opponent's turn. It is set by every click handler below, and by other
         // code.
         if (CardsPlacement.turn == 2) {
-            // The opponent's pick is shown only when all four conditions hold. c == 3 acts as the
-            // signal that the pick is ready, and it is reset to 1 below so the mark happens in
+            // The opponent's pick is shown only when all four conditions hold. oppstep == 3 acts as
+            // the signal that the pick is ready, and it is reset to 1 below so the mark happens in
             // exactly one frame. The repeated turn == 2 test is always true here, because the
             // enclosing if already checked it.
-            if (CardsPlacement.turn == 2 && CardsPlacement.deck == 2 && CardsPlacement.c == 3 && CardsPlacement.option == 7) {
+            if (CardsPlacement.turn == 2 && CardsPlacement.deck == 2 && CardsPlacement.oppstep == 3 && CardsPlacement.option == 7) {
                 // Only the first slot of oppcards is read. The array must hold at least one
                 // element, or this throws every frame the conditions hold. A value outside 1..52
                 // marks nothing, but the turn still passes below.
@@ -733,9 +733,9 @@ public class SuperTackleWin : MonoBehaviour {
                 // below, because the outer if was already entered. The next frame takes the turn
                 // == 1 branch, and only if deck is 1 at that point.
                 CardsPlacement.turn = 1;
-                // Dropping c from 3 back to 1 keeps this block from marking the same card again on
-                // the next frame.
-                CardsPlacement.c = 1;
+                // Dropping oppstep from 3 back to 1 keeps this block from marking the same card
+                // again on the next frame.
+                CardsPlacement.oppstep = 1;
             }
             // Every card is switched off on each frame of turn 2, whatever is in the player's
             // hand. This is what stops a second click after a pick, since the click handlers never
@@ -926,11 +926,11 @@ public class SuperTackleWin : MonoBehaviour {
         imageopp.gameObject.SetActive(false);
 
         // Passing the turn makes the next Update frame disable every card. The opponent mark waits
-        // until other code sets deck to 2 and c to 3.
+        // until other code sets deck to 2 and oppstep to 3.
         CardsPlacement.turn = 2;
-        // c is set to 1, not 3, so the opponent step in Update cannot fire on the player's own
-        // click. Something else has to advance it.
-        CardsPlacement.c = 1;
+        // oppstep is set to 1, not 3, so the opponent step in Update cannot fire on the player's
+        // own click. Something else has to advance it.
+        CardsPlacement.oppstep = 1;
 
         // Card one writes 4. The number is per card and not derived from the card's position. For
         // example, cards two, fifteen, twentyone, twentysix, twentynine and thirtythree all write
@@ -956,7 +956,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         // The same value, 1, is written by cards fifteen, twentyone, twentysix, twentynine and
         // thirtythree.
         supertackle = 1;
@@ -974,7 +974,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 5;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 3;
@@ -990,7 +990,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         // 0 is also the field's starting value, so after this pick supertackle alone cannot show
         // that a pick was made.
         supertackle = 0;
@@ -1008,7 +1008,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 6;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 5;
@@ -1024,7 +1024,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 8;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 6;
@@ -1040,7 +1040,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         // Value 2 is the most shared: cards seven, ten, twelve, nineteen, twentyfour, thirtyone,
         // fourtyfour and fifty all write it.
         supertackle = 2;
@@ -1058,7 +1058,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 17;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 8;
@@ -1074,7 +1074,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 16;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 9;
@@ -1090,7 +1090,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 2;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 10;
@@ -1106,7 +1106,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 12;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 11;
@@ -1122,7 +1122,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 2;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 12;
@@ -1138,7 +1138,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 8;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 13;
@@ -1154,7 +1154,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 16;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 14;
@@ -1170,7 +1170,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 1;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 15;
@@ -1186,7 +1186,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 8;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 16;
@@ -1202,7 +1202,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 5;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 17;
@@ -1218,7 +1218,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 4;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 18;
@@ -1234,7 +1234,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 2;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 19;
@@ -1250,7 +1250,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 6;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 20;
@@ -1266,7 +1266,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 1;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 21;
@@ -1282,7 +1282,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 18;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 22;
@@ -1298,7 +1298,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 7;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 23;
@@ -1314,7 +1314,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 2;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 24;
@@ -1330,7 +1330,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 9;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 25;
@@ -1346,7 +1346,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 1;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 26;
@@ -1362,7 +1362,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 7;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 27;
@@ -1378,7 +1378,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 11;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 28;
@@ -1394,7 +1394,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 1;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 29;
@@ -1410,7 +1410,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 10;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 30;
@@ -1426,7 +1426,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 2;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 31;
@@ -1442,7 +1442,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 17;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 32;
@@ -1458,7 +1458,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 1;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 33;
@@ -1474,7 +1474,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 3;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 34;
@@ -1490,7 +1490,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 5;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 35;
@@ -1506,7 +1506,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 18;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 36;
@@ -1522,7 +1522,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 0;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 37;
@@ -1538,7 +1538,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 7;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 38;
@@ -1554,7 +1554,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 0;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 39;
@@ -1570,7 +1570,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 3;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 40;
@@ -1586,7 +1586,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 6;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 41;
@@ -1602,7 +1602,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 0;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 42;
@@ -1618,7 +1618,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 16;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 43;
@@ -1634,7 +1634,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 2;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 44;
@@ -1650,7 +1650,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 8;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 45;
@@ -1666,7 +1666,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 0;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 46;
@@ -1682,7 +1682,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 0;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 47;
@@ -1698,7 +1698,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 0;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 48;
@@ -1714,7 +1714,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 4;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 49;
@@ -1730,7 +1730,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 2;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 50;
@@ -1746,7 +1746,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 0;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 51;
@@ -1763,7 +1763,7 @@ public class SuperTackleWin : MonoBehaviour {
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         supertackle = 4;
         CardsPlacement.option = 7;
         CardsPlacement.owncard = 52;

@@ -447,7 +447,7 @@ public class SuperTenWin : MonoBehaviour
        // button runs on every turn-2 frame whether or not that happens, so no card can be tapped
        // while the opponent's move is pending.
        if(CardsPlacement.turn==2)
-       {if(CardsPlacement.turn==2 && CardsPlacement.deck==2 && CardsPlacement.c==3 && CardsPlacement.option==5)
+       {if(CardsPlacement.turn==2 && CardsPlacement.deck==2 && CardsPlacement.oppstep==3 && CardsPlacement.option==5)
         {cardopp=Cards.oppcards[0];
          // The opponent's card is marked blue, the same colour a tap gives the player's own card.
          // A later green or red result for the same rank repaints over this blue.
@@ -568,9 +568,10 @@ public class SuperTenWin : MonoBehaviour
          // Setting turn back to 1 means this reveal block cannot run again on the next frame. It
          // also moves Update into the turn-1 branch, which re-enables the card in hand.
          CardsPlacement.turn=1;
-         // c is set to 1 here and in every tap handler. The reveal block above only runs when c is
-         // 3, so this assignment stops it from running again until c is changed elsewhere.
-         CardsPlacement.c=1;
+         // oppstep is set to 1 here and in every tap handler. The reveal block above only runs when
+         // oppstep is 3, so this assignment stops it from running again until oppstep is changed
+         // elsewhere.
+         CardsPlacement.oppstep=1;
         }
         // Every button is disabled, including the one tapped this turn. Because this runs on every
         // frame while turn is 2, a second tap cannot land before the turn passes back.
@@ -750,9 +751,9 @@ public class SuperTenWin : MonoBehaviour
      // Turn 2 takes effect on the next frame. That frame's Update disables all 52 buttons, so the
      // handler itself does not need to block another tap.
      CardsPlacement.turn=2;
-     // This resets c to 1 on every tap. The reveal in Update waits for c to become 3, which this
-     // class never sets, so the opponent side only shows once other code moves it on.
-     CardsPlacement.c=1;
+     // This resets oppstep to 1 on every tap. The reveal in Update waits for oppstep to become 3,
+     // which this class never sets, so the opponent side only shows once other code moves it on.
+     CardsPlacement.oppstep=1;
      // This is the fixed score of card 1. Scores differ per card and many are 0. For example, card
      // 1 gives 32, card 2 gives 29, card 3 gives 14 and card 8 gives 0.
      superten=32;
@@ -773,7 +774,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      // Card 2 is worth 29, the second-highest score that any tap handler sets.
      superten=29;
      CardsPlacement.option=5;
@@ -787,7 +788,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      // Card 3 scores 14, the same value as cards 15 and 17.
      superten=14;
      CardsPlacement.option=5;
@@ -802,7 +803,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=21;
      CardsPlacement.option=5;
      CardsPlacement.owncard=4;
@@ -816,7 +817,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      // Card 5 scores 3, the same as card 48.
      superten=3;
      CardsPlacement.option=5;
@@ -831,7 +832,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      // Card 6 scores 2. No other card has that value.
      superten=2;
      CardsPlacement.option=5;
@@ -846,7 +847,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=18;
      CardsPlacement.option=5;
      CardsPlacement.owncard=7;
@@ -860,7 +861,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      // Card 8 scores 0. Zero is the most common score, so a score of 0 alone does not tell which
      // card was tapped.
      superten=0;
@@ -876,7 +877,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      // Card 9 scores 1, the same as cards 26, 29 and 47.
      superten=1;
      CardsPlacement.option=5;
@@ -891,7 +892,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      // Card 10 scores 9, shared with cards 12, 18 and 19.
      superten=9;
      CardsPlacement.option=5;
@@ -906,7 +907,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=11;
@@ -920,7 +921,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=9;
      CardsPlacement.option=5;
      CardsPlacement.owncard=12;
@@ -934,7 +935,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      // Card 13 scores 13, the only card whose score equals its index.
      superten=13;
      CardsPlacement.option=5;
@@ -949,7 +950,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=14;
@@ -963,7 +964,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=14;
      CardsPlacement.option=5;
      CardsPlacement.owncard=15;
@@ -977,7 +978,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      // Card 16 scores 4, the same as cards 42 and 44.
      superten=4;
      CardsPlacement.option=5;
@@ -992,7 +993,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=14;
      CardsPlacement.option=5;
      CardsPlacement.owncard=17;
@@ -1006,7 +1007,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=9;
      CardsPlacement.option=5;
      CardsPlacement.owncard=18;
@@ -1020,7 +1021,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=9;
      CardsPlacement.option=5;
      CardsPlacement.owncard=19;
@@ -1034,7 +1035,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      // Card 20 scores 5, shared with cards 33 and 46.
      superten=5;
      CardsPlacement.option=5;
@@ -1049,7 +1050,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      // Card 21 scores 7, the same as cards 23 and 24.
      superten=7;
      CardsPlacement.option=5;
@@ -1063,7 +1064,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=22;
@@ -1077,7 +1078,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=7;
      CardsPlacement.option=5;
      CardsPlacement.owncard=23;
@@ -1091,7 +1092,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=7;
      CardsPlacement.option=5;
      CardsPlacement.owncard=24;
@@ -1105,7 +1106,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=25;
@@ -1119,7 +1120,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=1;
      CardsPlacement.option=5;
      CardsPlacement.owncard=26;
@@ -1133,7 +1134,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=27;
@@ -1147,7 +1148,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=28;
@@ -1161,7 +1162,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=1;
      CardsPlacement.option=5;
      CardsPlacement.owncard=29;
@@ -1175,7 +1176,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=30;
@@ -1189,7 +1190,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=31;
@@ -1203,7 +1204,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=32;
@@ -1217,7 +1218,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=5;
      CardsPlacement.option=5;
      CardsPlacement.owncard=33;
@@ -1231,7 +1232,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=34;
@@ -1245,7 +1246,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=35;
@@ -1259,7 +1260,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=36;
@@ -1273,7 +1274,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=37;
@@ -1287,7 +1288,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=38;
@@ -1301,7 +1302,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=39;
@@ -1315,7 +1316,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      // Card 40 scores 6. No other card has that value.
      superten=6;
      CardsPlacement.option=5;
@@ -1330,7 +1331,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=41;
@@ -1344,7 +1345,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=4;
      CardsPlacement.option=5;
      CardsPlacement.owncard=42;
@@ -1358,7 +1359,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=43;
@@ -1372,7 +1373,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=4;
      CardsPlacement.option=5;
      CardsPlacement.owncard=44;
@@ -1386,7 +1387,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=45;
@@ -1400,7 +1401,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=5;
      CardsPlacement.option=5;
      CardsPlacement.owncard=46;
@@ -1414,7 +1415,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=1;
      CardsPlacement.option=5;
      CardsPlacement.owncard=47;
@@ -1428,7 +1429,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=3;
      CardsPlacement.option=5;
      CardsPlacement.owncard=48;
@@ -1442,7 +1443,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=49;
@@ -1456,7 +1457,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=50;
@@ -1470,7 +1471,7 @@ public class SuperTenWin : MonoBehaviour
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      CardsPlacement.owncard=51;
@@ -1479,15 +1480,15 @@ public class SuperTenWin : MonoBehaviour
     void fiftytwosuperten_()
     {clicksound.gameObject.SetActive(false);
      clicksound.gameObject.SetActive(true);
-    // Like the other 51 handlers, this sets colour, marker, images, turn, c, score, option and
-    // owncard in the same order. Only the button, the score and the owncard value differ between
-    // handlers.
+    // Like the other 51 handlers, this sets colour, marker, images, turn, oppstep, score, option
+    // and owncard in the same order. Only the button, the score and the owncard value differ
+    // between handlers.
     superten_fiftytwo.GetComponent<Image>().color= Color.blue;
      blinkown.gameObject.transform.position = new Vector2(250,blinkown.gameObject.transform.position.y);
      blinkown.gameObject.SetActive(true);
      imageopp.gameObject.SetActive(false);
      CardsPlacement.turn=2;
-     CardsPlacement.c=1;
+     CardsPlacement.oppstep=1;
      superten=0;
      CardsPlacement.option=5;
      // This is the last card index. A value above 52 in owncards, oppcards or rankoppcolor matches

@@ -721,9 +721,9 @@ public class TotalPointWin : MonoBehaviour
         {
 
             // The extra checks pick the single frame for revealing the opponent's card. The block
-            // sets c to 1 at the end, so c == 3 fails afterwards and the reveal runs once per
-            // turn. Whatever sets c to 3 and deck to 2 lives outside this class.
-            if (CardsPlacement.turn == 2 && CardsPlacement.deck == 2 && CardsPlacement.c == 3 && CardsPlacement.option == 9)
+            // sets oppstep to 1 at the end, so oppstep == 3 fails afterwards and the reveal runs
+            // once per turn. Whatever sets oppstep to 3 and deck to 2 lives outside this class.
+            if (CardsPlacement.turn == 2 && CardsPlacement.deck == 2 && CardsPlacement.oppstep == 3 && CardsPlacement.option == 9)
             {
                 // Only the first entry of oppcards is read. A value outside 1 to 52 paints
                 // nothing, but the marker, the images and the turn switch below still happen.
@@ -953,9 +953,9 @@ public class TotalPointWin : MonoBehaviour
                 // frame, because it sits in the same block. The player's card is only unlocked on
                 // the next frame, through the else branch.
                 CardsPlacement.turn = 1;
-                // c returns to 1, so the reveal condition, which needs c == 3, stays false until
-                // it is set to 3 again.
-                CardsPlacement.c = 1;
+                // oppstep returns to 1, so the reveal condition, which needs oppstep == 3, stays
+                // false until it is set to 3 again.
+                CardsPlacement.oppstep = 1;
 
             }
 
@@ -1263,9 +1263,9 @@ public class TotalPointWin : MonoBehaviour
         // turn = 2 makes the next Update lock all 52 buttons. This stops a second click before the
         // opponent plays.
         CardsPlacement.turn = 2;
-        // c is set to 1 and not 3, so the opponent's card is not revealed on the same frame as the
-        // pick. Something outside this class has to move c to 3.
-        CardsPlacement.c = 1;
+        // oppstep is set to 1 and not 3, so the opponent's card is not revealed on the same frame
+        // as the pick. Something outside this class has to move oppstep to 3.
+        CardsPlacement.oppstep = 1;
         // The static score that other scripts read for this card. Every handler overwrites it, so
         // only the most recent pick is kept.
         totalpoint = 710;
@@ -1291,7 +1291,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 632;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 2;
@@ -1309,7 +1309,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 577;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 3;
@@ -1327,7 +1327,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 549;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 4;
@@ -1345,7 +1345,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 265;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 5;
@@ -1363,7 +1363,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 455;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 6;
@@ -1381,7 +1381,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 440;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 7;
@@ -1399,7 +1399,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 216;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 8;
@@ -1417,7 +1417,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 417;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 9;
@@ -1435,7 +1435,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 292;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 10;
@@ -1453,7 +1453,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 154;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 11;
@@ -1471,7 +1471,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 490;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 12;
@@ -1489,7 +1489,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 546;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 13;
@@ -1507,7 +1507,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 239;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 14;
@@ -1525,7 +1525,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 329;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 15;
@@ -1543,7 +1543,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 377;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 16;
@@ -1561,7 +1561,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 528;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 17;
@@ -1579,7 +1579,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 298;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 18;
@@ -1597,7 +1597,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 265;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 19;
@@ -1615,7 +1615,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 200;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 20;
@@ -1633,7 +1633,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 173;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 21;
@@ -1651,7 +1651,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 216;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 22;
@@ -1669,7 +1669,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 366;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 23;
@@ -1687,7 +1687,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 351;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 24;
@@ -1705,7 +1705,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 165;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 25;
@@ -1724,7 +1724,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 295;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 26;
@@ -1742,7 +1742,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 180;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 27;
@@ -1760,7 +1760,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 151;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 28;
@@ -1778,7 +1778,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 256;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 29;
@@ -1796,7 +1796,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 218;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 30;
@@ -1814,7 +1814,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 66;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 31;
@@ -1832,7 +1832,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 156;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 32;
@@ -1850,7 +1850,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 194;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 33;
@@ -1868,7 +1868,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 78;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 34;
@@ -1887,7 +1887,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 71;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 35;
@@ -1905,7 +1905,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 172;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 36;
@@ -1923,7 +1923,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 58;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 37;
@@ -1941,7 +1941,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 132;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 38;
@@ -1959,7 +1959,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 116;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 39;
@@ -1978,7 +1978,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 173;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 40;
@@ -1996,7 +1996,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 39;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 41;
@@ -2014,7 +2014,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 207;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 42;
@@ -2032,7 +2032,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 218;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 43;
@@ -2050,7 +2050,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 177;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 44;
@@ -2068,7 +2068,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 58;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 45;
@@ -2086,7 +2086,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 168;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 46;
@@ -2105,7 +2105,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 101;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 47;
@@ -2123,7 +2123,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 142;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 48;
@@ -2141,7 +2141,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 100;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 49;
@@ -2159,7 +2159,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 28;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 50;
@@ -2177,7 +2177,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 70;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 51;
@@ -2197,7 +2197,7 @@ public class TotalPointWin : MonoBehaviour
         blinkown.gameObject.SetActive(true);
         imageopp.gameObject.SetActive(false);
         CardsPlacement.turn = 2;
-        CardsPlacement.c = 1;
+        CardsPlacement.oppstep = 1;
         totalpoint = 51;
         CardsPlacement.option = 9;
         CardsPlacement.owncard = 52;

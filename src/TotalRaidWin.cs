@@ -590,9 +590,9 @@ public class TotalRaidWin : MonoBehaviour
         //action in opponenet turn
         if (CardsPlacement.turn == 2)
         {
-            // The opponent's move is shown only when deck is 2, c is 3 and option is 6. turn is
-            // already known to be 2 here.
-            if (CardsPlacement.turn == 2 && CardsPlacement.deck == 2 && CardsPlacement.c == 3 && CardsPlacement.option == 6)
+            // The opponent's move is shown only when deck is 2, oppstep is 3 and option is 6. turn
+            // is already known to be 2 here.
+            if (CardsPlacement.turn == 2 && CardsPlacement.deck == 2 && CardsPlacement.oppstep == 3 && CardsPlacement.option == 6)
             {
                 // Only the first entry of oppcards is read. Numbers 1 to 52 select a button, and
                 // any other value highlights nothing, but the turn still passes back below.
@@ -815,10 +815,10 @@ public class TotalRaidWin : MonoBehaviour
                 // hide imageopp and never show imageown again.
                 imageown.gameObject.SetActive(false);
                 imageopp.gameObject.SetActive(true);
-                // Setting turn back to 1 and c to 1 makes this block run once per opponent move.
-                // Without it the highlight would be repainted every frame.
+                // Setting turn back to 1 and oppstep to 1 makes this block run once per opponent
+                // move. Without it the highlight would be repainted every frame.
                 CardsPlacement.turn = 1;
-                CardsPlacement.c = 1;
+                CardsPlacement.oppstep = 1;
             }
             
             // The lock runs every frame while turn is 2, and also in the frame where the branch
@@ -1116,11 +1116,11 @@ public class TotalRaidWin : MonoBehaviour
 		// Hides the opponent indicator now that the player has moved. It is shown again when the
 		// opponent's move is displayed.
 		imageopp.gameObject.SetActive(false);
-		// Handing the turn to 2 makes the next Update disable all 52 buttons. The c = 1 that
-		// follows means the opponent branch waits until c reaches 3, so the opponent's highlight
-		// is not shown in the same frame as the click.
+		// Handing the turn to 2 makes the next Update disable all 52 buttons. The oppstep = 1 that
+		// follows means the opponent branch waits until oppstep reaches 3, so the opponent's
+		// highlight is not shown in the same frame as the click.
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		// The score for picking card 1. Each handler stores its own fixed value, and the values
 		// are not unique: card 8 and card 28 both give 7, card 10 and card 16 both give 277, and
 		// cards 35, 37, 38, 41 and 52 all give 0. The field is static, so the value is shared by
@@ -1143,7 +1143,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=625;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 2;
@@ -1158,7 +1158,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=514;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 3;
@@ -1173,7 +1173,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=529;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 4;
@@ -1188,7 +1188,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=215;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 5;
@@ -1203,7 +1203,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=212;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 6;
@@ -1218,7 +1218,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=414;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 7;
@@ -1233,7 +1233,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		// Card 8 gives the same score, 7, as card 28.
 		totalraid=7;
 		CardsPlacement.option = 6;
@@ -1249,7 +1249,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=204;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 9;
@@ -1264,7 +1264,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=277;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 10;
@@ -1279,7 +1279,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=2;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 11;
@@ -1294,7 +1294,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=449;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 12;
@@ -1309,7 +1309,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=489;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 13;
@@ -1324,7 +1324,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=21;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 14;
@@ -1339,7 +1339,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=320;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 15;
@@ -1354,7 +1354,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		// Card 16 gives the same score, 277, as card 10.
 		totalraid=277;
 		CardsPlacement.option= 6;
@@ -1370,7 +1370,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=494;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 17;
@@ -1385,7 +1385,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=276;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 18;
@@ -1400,7 +1400,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=250;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 19;
@@ -1415,7 +1415,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=184;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 20;
@@ -1430,7 +1430,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=159;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 21;
@@ -1445,7 +1445,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=40;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 22;
@@ -1460,7 +1460,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=338;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 23;
@@ -1475,7 +1475,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=332;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 24;
@@ -1490,7 +1490,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=4;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 25;
@@ -1505,7 +1505,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=284;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 26;
@@ -1520,7 +1520,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=8;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 27;
@@ -1535,7 +1535,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=7;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard =28;
@@ -1550,7 +1550,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=246;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 29;
@@ -1565,7 +1565,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=61;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 30;
@@ -1580,7 +1580,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=1;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 31;
@@ -1595,7 +1595,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=1;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 32;
@@ -1610,7 +1610,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=186;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 33;
@@ -1625,7 +1625,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=1;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 34;
@@ -1640,7 +1640,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		// Card 35 scores 0, the same as cards 37, 38, 41 and 52.
 		totalraid=0;
 		CardsPlacement.option = 6;
@@ -1656,7 +1656,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=59;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 36;
@@ -1671,7 +1671,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=0;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 37;
@@ -1686,7 +1686,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=0;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 38;
@@ -1701,7 +1701,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=116;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 39;
@@ -1716,7 +1716,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=165;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 40;
@@ -1731,7 +1731,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=0;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 41;
@@ -1746,7 +1746,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=207;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 42;
@@ -1761,7 +1761,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=14;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 43;
@@ -1776,7 +1776,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=169;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 44;
@@ -1791,7 +1791,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=1;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 45;
@@ -1806,7 +1806,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=168;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 46;
@@ -1821,7 +1821,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=101;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 47;
@@ -1836,7 +1836,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=131;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 48;
@@ -1851,7 +1851,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=2;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 49;
@@ -1866,7 +1866,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=4;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 50;
@@ -1881,7 +1881,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=61;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 51;
@@ -1896,7 +1896,7 @@ public class TotalRaidWin : MonoBehaviour
 		this.blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn=2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totalraid=0;
 		CardsPlacement.option = 6;
 		CardsPlacement.owncard = 52;

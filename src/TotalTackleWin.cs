@@ -650,8 +650,8 @@ public class TotalTackleWin : MonoBehaviour {
 		//opp turn to display the card
 		if (CardsPlacement.turn == 2)
 		{
-			//check the own turn 2 and check the deck that already set and then check the placement c whether already 3
-			if (CardsPlacement.turn == 2 && CardsPlacement.deck == 2 && CardsPlacement.c == 3 && CardsPlacement.option == 8)
+			//check the own turn 2 and check the deck that already set and then check the placement oppstep whether already 3
+			if (CardsPlacement.turn == 2 && CardsPlacement.deck == 2 && CardsPlacement.oppstep == 3 && CardsPlacement.option == 8)
 			{
 				//make all the array to integer through the oppcard
 				cardopp = Cards.oppcards[0];
@@ -880,17 +880,17 @@ public class TotalTackleWin : MonoBehaviour {
 				//change the turn to own
 				CardsPlacement.turn = 1;
 				//place to 1 for set the limit to 3 only
-				CardsPlacement.c = 1;
+				CardsPlacement.oppstep = 1;
 			}
 
 			//disable all buttons
 			totaltackle_one.interactable = false;
 			// All 52 buttons are disabled on every frame while turn is 2. This runs whether or not
-			// the opponent block above ran, so nothing can be clicked while waiting for c to reach
-			// 3.
+			// the opponent block above ran, so nothing can be clicked while waiting for oppstep to
+			// reach 3.
 			totaltackle_two.interactable = false;
 			// Disabling is kept outside the inner condition, so the lock holds even while deck or
-			// c are not yet ready.
+			// oppstep are not yet ready.
 			totaltackle_three.interactable = false;
 			totaltackle_four.interactable = false;
 			totaltackle_five.interactable = false;
@@ -1189,9 +1189,9 @@ public class TotalTackleWin : MonoBehaviour {
 		// turn = 2 hands play to the opponent. From the next frame Update disables every button,
 		// so a second click in this turn cannot land.
 		CardsPlacement.turn = 2;
-		// c restarts at 1. The opponent's card is shown only once c reaches 3, which this class
-		// never sets, so this reset delays that display until c is raised to 3.
-		CardsPlacement.c = 1;
+		// oppstep restarts at 1. The opponent's card is shown only once oppstep reaches 3, which
+		// this class never sets, so this reset delays that display until oppstep is raised to 3.
+		CardsPlacement.oppstep = 1;
 		// Card 1 is worth 44. The value is written before option and owncard, all in the same
 		// call, so any reader in a later frame sees all three together.
 		totaltackle = 44;
@@ -1211,7 +1211,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		// Card 2 stores 7.
 		totaltackle = 7;
 		CardsPlacement.option = 8;
@@ -1226,7 +1226,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		// Card 3 stores 63.
 		totaltackle = 63;
 		CardsPlacement.option = 8;
@@ -1241,7 +1241,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 20;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 4;
@@ -1255,7 +1255,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 50;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 5;
@@ -1269,7 +1269,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		// Card 6 stores 243, the largest value in this set.
 		totaltackle = 243;
 		CardsPlacement.option = 8;
@@ -1284,7 +1284,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 26;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 7;
@@ -1298,7 +1298,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 209;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 8;
@@ -1312,7 +1312,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 213;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 9;
@@ -1326,7 +1326,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		// Card 10 stores 15, the same as card 19 at line 1431. Any comparison on totaltackle alone
 		// treats them as equal.
 		totaltackle = 15;
@@ -1342,7 +1342,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 152;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 11;
@@ -1356,7 +1356,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 41;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 12;
@@ -1370,7 +1370,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		// Card 13 stores 57, the same as card 45 at line 1795.
 		totaltackle = 57;
 		CardsPlacement.option = 8;
@@ -1385,7 +1385,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 218;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 14;
@@ -1399,7 +1399,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		// Card 15 stores 9, the same as card 51 at line 1879.
 		totaltackle = 9;
 		CardsPlacement.option = 8;
@@ -1414,7 +1414,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 100;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 16;
@@ -1428,7 +1428,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 34;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 17;
@@ -1442,7 +1442,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 22;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 18;
@@ -1456,7 +1456,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 15;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 19;
@@ -1470,7 +1470,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 16;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 20;
@@ -1484,7 +1484,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 14;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 21;
@@ -1498,7 +1498,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 176;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 22;
@@ -1512,7 +1512,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 28;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 23;
@@ -1526,7 +1526,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 19;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 24;
@@ -1540,7 +1540,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 161;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 25;
@@ -1554,7 +1554,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		// Card 26 stores 11, the same as card 48 at line 1837.
 		totaltackle = 11;
 		CardsPlacement.option = 8;
@@ -1569,7 +1569,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 172;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 27;
@@ -1583,7 +1583,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 144;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 28;
@@ -1597,7 +1597,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 10;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 29;
@@ -1611,7 +1611,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 157;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 30;
@@ -1625,7 +1625,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 65;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 31;
@@ -1639,7 +1639,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 155;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 32;
@@ -1653,7 +1653,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		// Card 33 stores 8, the same as cards 40 and 44.
 		totaltackle = 8;
 		CardsPlacement.option = 8;
@@ -1668,7 +1668,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 77;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 34;
@@ -1682,7 +1682,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 71;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 35;
@@ -1696,7 +1696,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 113;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 36;
@@ -1710,7 +1710,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 58;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 37;
@@ -1724,7 +1724,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 132;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 38;
@@ -1738,7 +1738,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		// Card 39 stores 0, which equals the field's initial value. Some other cards also store 0,
 		// so zero is a valid pick here.
 		totaltackle = 0;
@@ -1754,7 +1754,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 8;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 40;
@@ -1768,7 +1768,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 39;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 41;
@@ -1782,7 +1782,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		// Card 42 stores 0, like cards 39, 46 and 47.
 		totaltackle = 0;
 		CardsPlacement.option = 8;
@@ -1797,7 +1797,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 204;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 43;
@@ -1811,7 +1811,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 8;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 44;
@@ -1825,7 +1825,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 57;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 45;
@@ -1839,7 +1839,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		// Card 46 stores 0, like cards 39, 42 and 47.
 		totaltackle = 0;
 		CardsPlacement.option = 8;
@@ -1854,7 +1854,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		// Card 47 stores 0, like cards 39, 42 and 46.
 		totaltackle = 0;
 		CardsPlacement.option = 8;
@@ -1869,7 +1869,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 11;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 48;
@@ -1883,7 +1883,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 98;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 49;
@@ -1897,7 +1897,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 24;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 50;
@@ -1911,7 +1911,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		totaltackle = 9;
 		CardsPlacement.option = 8;
 		CardsPlacement.owncard = 51;
@@ -1927,7 +1927,7 @@ public class TotalTackleWin : MonoBehaviour {
 		blinkown.gameObject.SetActive(true);
 		imageopp.gameObject.SetActive(false);
 		CardsPlacement.turn = 2;
-		CardsPlacement.c = 1;
+		CardsPlacement.oppstep = 1;
 		// Card 52 stores 51. Its owncard is 52, so the stored value and the card number differ by
 		// one and should not be confused.
 		totaltackle = 51;
