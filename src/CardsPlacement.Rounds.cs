@@ -10,7 +10,7 @@ public partial class CardsPlacement : MonoBehaviour {
     // Use this for initialization
     void Start () {
         y = 0;
-        te = 0;
+        decided = 0;
         move = 0;
         deck = 1;
         oppstep = 1;
@@ -70,7 +70,7 @@ public partial class CardsPlacement : MonoBehaviour {
                 return;
             }
             // The round's winner leads the next round.
-            if (w == 1)
+            if (roundwinner == 1)
             {
                 blinkown.gameObject.transform.position = new Vector2(-250, blinkown.gameObject.transform.position.y);
                 deck = 1;
@@ -89,13 +89,13 @@ public partial class CardsPlacement : MonoBehaviour {
             statbuttons(option)[oppplayed - 1].GetComponent<Image>().color = Color.white;
             option = 0;
             redorgreen = 0;
-            te = 0;
+            decided = 0;
         }
 
         //OPPONENT LEADS
         // With no round waiting for next, the opponent picks one of the nine stats. The upper bound
         // is excluded, so option is 1 to 9, and oppstep 3 lets that stat's screen mark its card.
-        if (turn == 2 && deck == 2 && te == 0 && option == 0)
+        if (turn == 2 && deck == 2 && decided == 0 && option == 0)
         {
             option = Random.Range(1, 10);
             oppstep = 3;
@@ -103,7 +103,7 @@ public partial class CardsPlacement : MonoBehaviour {
 
         //ROUND DECIDED
         // After the player's tap (turn 2, deck 1) or after the opponent's mark (turn 1, deck 2).
-        if (te == 0 && option != 0 && ((turn == 2 && deck == 1) || (turn == 1 && deck == 2)))
+        if (decided == 0 && option != 0 && ((turn == 2 && deck == 1) || (turn == 1 && deck == 2)))
         {
             ownplayed = Cards.owncards[0];
             oppplayed = Cards.oppcards[0];
@@ -114,7 +114,7 @@ public partial class CardsPlacement : MonoBehaviour {
             // The higher value wins, but for rank the lower one. A tie goes to the opponent.
             if ((option == 1 && own < opp) || (option != 1 && own > opp))
             {
-                w = 1;
+                roundwinner = 1;
                 redorgreen = 1;
                 Cards.owncards.Add(ownplayed);
                 Cards.owncards.Add(oppplayed);
@@ -123,7 +123,7 @@ public partial class CardsPlacement : MonoBehaviour {
             }
             else
             {
-                w = 2;
+                roundwinner = 2;
                 redorgreen = 2;
                 Cards.oppcards.Add(oppplayed);
                 Cards.oppcards.Add(ownplayed);
@@ -134,13 +134,13 @@ public partial class CardsPlacement : MonoBehaviour {
             rankoppcolor = oppplayed;
             // Every button stays locked until next is pressed.
             turn = 2;
-            te = 1;
+            decided = 1;
             next.gameObject.SetActive(true);
         }
 
         //CARDS SHOWN
         // The player's top card while a round is played, and both played cards once it is decided.
-        if (te == 0)
+        if (decided == 0)
         {
             cardobjects()[Cards.owncards[0] - 1].SetActive(true);
             statspanels()[Cards.owncards[0] - 1].SetActive(true);

@@ -210,7 +210,7 @@ public partial class CardsPlacement : MonoBehaviour
     /// assigned.
     /// </summary>
     public Text ownscore, oppscore;
-    int w;
+    int roundwinner;
     public static int option, owncard;
     /// <summary>
     /// statopp and statoppf sit side by side as an int and a float. Keep them in step if one is
@@ -218,7 +218,7 @@ public partial class CardsPlacement : MonoBehaviour
     /// </summary>
     int statopp;
     float statoppf;
-    int te;
+    int decided;
     /// <summary>
     /// The static win state outlives the scene that set it until code overwrites it.
     /// </summary>
