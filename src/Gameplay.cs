@@ -453,8 +453,8 @@ public class Gameplay : MonoBehaviour
         }
         // Sound defaults to on when never set. Any value other than 0 or 1 leaves the volumes and
         // buttons unchanged.
-        int m = PlayerPrefs.GetInt("sound", 1);
-        if (m == 0)
+        int sound = PlayerPrefs.GetInt("sound", 1);
+        if (sound == 0)
         {
             backgroundmusicone.volume = 0;
             clickmusic.volume = 0;
@@ -465,7 +465,7 @@ public class Gameplay : MonoBehaviour
             soundontwo.gameObject.SetActive(true);
             soundofftwo.gameObject.SetActive(false);
         }
-        else if (m == 1)
+        else if (sound == 1)
         {
             backgroundmusicone.volume = 0.15f;
             clickmusic.volume = 0.33f;
@@ -478,13 +478,13 @@ public class Gameplay : MonoBehaviour
         }
         // Trophies start at 500 and are clamped at zero, and the clamp is written back so the
         // stored value never stays negative.
-        int d = PlayerPrefs.GetInt("trophies", 500);
-        if (d < 0)
+        int storedtrophies = PlayerPrefs.GetInt("trophies", 500);
+        if (storedtrophies < 0)
         {
-            d = 0;
+            storedtrophies = 0;
             PlayerPrefs.SetInt("trophies", 0);
         }
-        trophies.text = d.ToString();
+        trophies.text = storedtrophies.ToString();
         if (canvas2.gameObject.activeInHierarchy)
         {
             // Moves 5 units per frame, so speed depends on frame rate. The trip from 400 to -400
